@@ -1,0 +1,21 @@
+using System;
+
+namespace calbeVan.Common.Business.Entity
+{
+    [System.Serializable]
+    [PetaPoco.TableName("M_WARNING")]
+    [PetaPoco.PrimaryKey("Code", autoIncrement = false)]
+    public class MWarning
+    {
+        [PetaPoco.Column("CODE")]
+        public short Code { get; set; }
+        [PetaPoco.Column("NAME")]
+        public string Name { get; set; }
+        [PetaPoco.Column("HINT")]
+        public string Hint { get; set; }
+        [PetaPoco.Column("DISPORDER")]
+        public short? Disporder { get; set; }
+        [PetaPoco.Column("DISPFLAG")]
+        public short Dispflag { get; set; }
+    }
+}

@@ -1,0 +1,9 @@
+namespace calbeVan.Common.Business.Check
+{
+    public class CheckValidation
+    {
+        public CheckValidation()
+        {
+        }
+    }
+}
