@@ -105,7 +105,7 @@ namespace calbeVan.Common.Functions.Utils
         /// <returns>true(すべて全角)／false(全角でない)</returns>
         public static bool IsZenkaku(string twoByteParameter)
         {
-            if (2 * twoByteParameter.Length == Encoding.Default.GetByteCount(twoByteParameter))
+            if (2 * twoByteParameter.Length == Encoding.GetEncoding("Shift-JIS").GetByteCount(twoByteParameter))
             {
                 return true;
             }
@@ -165,7 +165,7 @@ namespace calbeVan.Common.Functions.Utils
         {
             bool blnResult = true;　 //最大長の要件を満たしているかどうか
             byte[] bytStringToCheck = new byte[0];　　 //チェック対象とした文字列
-            bytStringToCheck = Encoding.Default.GetBytes(objParam.ToString());
+            bytStringToCheck = Encoding.GetEncoding("Shift-JIS").GetBytes(objParam.ToString());
             if (lengthMax < bytStringToCheck.Length)
             {
                 blnResult = false;

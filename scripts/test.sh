@@ -1,0 +1,6 @@
+#!/usr/bin/env bash
+# ビルドしてテストを実行する
+set -euo pipefail
+cd "$(dirname "$0")/.."
+dotnet build calbeVan.slnx
+xvfb-run -a dotnet test calbeVan.slnx --no-build
