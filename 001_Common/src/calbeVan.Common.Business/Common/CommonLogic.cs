@@ -1,4 +1,5 @@
 using System;
+using System.Collections;
 using System.Collections.Generic;
 using System.Configuration;
 using System.Data.SqlClient;
@@ -266,6 +267,26 @@ namespace calbeVan.Common.Business
             catch (Exception)
             {
                 return keyCode;
+            }
+        }
+
+        /// <summary>
+        /// マスタ情報 (MasterDataEntity の各プロパティ) をテーブルから読み込む
+        /// 病院ごとに1行のマスタは先頭行、それ以外は全行
+        /// </summary>
+        public static void LoadMasterData()
+        {
+            using (DataBaseAccess dbAccess = new DataBaseAccess())
+            {
+                foreach (PropertyInfo property in typeof(MasterDataEntity).GetProperties(BindingFlags.Public | BindingFlags.Static))
+                {
+                    bool isList = property.PropertyType.IsGenericType;
+                    Type entityType = isList ? property.PropertyType.GetGenericArguments()[0] : property.PropertyType;
+                    string queryStr = " SELECT * FROM " + GetEntityTableName(entityType);
+                    IList records = (IList)typeof(DataBaseAccess).GetMethod("ExecuteSelect", new Type[] { typeof(string), typeof(object[]) })
+                        .MakeGenericMethod(entityType).Invoke(dbAccess, new object[] { queryStr, new object[0] });
+                    property.SetValue(null, isList ? records : (records.Count > 0 ? records[0] : null), null);
+                }
             }
         }
 

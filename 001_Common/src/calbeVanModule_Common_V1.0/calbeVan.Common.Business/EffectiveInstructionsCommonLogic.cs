@@ -117,7 +117,7 @@ namespace calbeVan.Common.Business
             else
             {
                 if (DAYOFWEEK_SET.Equals(strDay.Substring(0, 1))
-                    && 7 == intDay)
+                    && 0 == intDay)
                 {
                     return true;
                 }

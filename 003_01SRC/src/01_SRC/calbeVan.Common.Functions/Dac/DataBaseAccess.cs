@@ -164,7 +164,7 @@ namespace calbeVan.Common.Functions.Dac
                 values["p" + names.Count] = pi.GetValue(poco, null);
             }
             StringBuilder sql = new StringBuilder();
-            sql.Append("INSERT INTO ").Append(ti.TableName).Append(" (").Append(string.Join(", ", names)).Append(") VALUES (");
+            sql.Append("INSERT INTO ").Append(ti.TableName).Append(" (\"").Append(string.Join("\", \"", names)).Append("\") VALUES (");
             for (int i = 1; i <= names.Count; i++)
             {
                 sql.Append(i > 1 ? ", " : string.Empty).Append("@p").Append(i);

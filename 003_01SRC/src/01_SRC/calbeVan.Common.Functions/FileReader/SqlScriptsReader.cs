@@ -75,7 +75,9 @@ namespace calbeVan.Common.FileReader
                 else if (child.NodeType == XmlNodeType.Element
                     && conditions != null && conditions.ContainsKey(((XmlElement)child).GetAttribute("key")))
                 {
+                    result.Append(" ");
                     AppendSql(child, conditions, result);
+                    result.Append(" ");
                 }
             }
         }
