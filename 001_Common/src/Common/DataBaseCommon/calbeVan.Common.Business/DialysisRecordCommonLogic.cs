@@ -135,7 +135,7 @@ namespace calbeVan.Common.Business
                         {
                             for (int i = 0; i < listTreCureEntity.Count; i++)
                             {
-                                for (int j = 0; j < listTreCureEntity.Count; j++)
+                                for (int j = i + 1; j < listTreCureEntity.Count; j++)
                                 {
                                     if (listTreCureEntity[j].Seqno == Convert.ToInt16(listTreCureEntity[i].Seqno))
                                     {
@@ -151,7 +151,7 @@ namespace calbeVan.Common.Business
                         {
                             for (int i = 0; i < listTrePartsEntity.Count; i++)
                             {
-                                for (int j = 0; j < listTrePartsEntity.Count; j++)
+                                for (int j = i + 1; j < listTrePartsEntity.Count; j++)
                                 {
                                     if (listTrePartsEntity[j].Seqno == Convert.ToInt16(listTrePartsEntity[i].Seqno))
                                     {
@@ -166,7 +166,7 @@ namespace calbeVan.Common.Business
                         {
                             for (int i = 0; i < listTreDosingEntity.Count; i++)
                             {
-                                for (int j = 0; j < listTreDosingEntity.Count; j++)
+                                for (int j = i + 1; j < listTreDosingEntity.Count; j++)
                                 {
                                     if (string.IsNullOrEmpty(listTreDosingEntity[j].Code) || listTreDosingEntity[j].Seqno == Convert.ToInt16(listTreDosingEntity[i].Seqno) && listTreDosingEntity[j].Code == listTreDosingEntity[i].Code)
                                     {
@@ -1917,6 +1917,7 @@ namespace calbeVan.Common.Business
                     dt = DateTime.ParseExact(strCuredate, "yyyyMMdd", CultureInfo.CurrentCulture);
                     intWeek = Convert.ToInt32(dt.DayOfWeek);
                     dba.ExecuteInsert(treDosingEntity);
+                    listTodMedicinesEntityInfo.Clear();
 
                     foreach (TodMedicines todMedicinesEntity in listTodMedicinesEntity)
                     {
@@ -1927,6 +1928,7 @@ namespace calbeVan.Common.Business
                     }
                     foreach (TodMedicines todMedicinesEntity in listTodMedicinesEntityInfo)
                     {
+                        listTodMedicinesEntityInfo2.Clear();
                         if (todMedicinesEntity.Spcyclekind == 0 && todMedicinesEntity.Spcyclecount != null)
                         {
                             #region 透析毎SQLを挿入する
@@ -2025,7 +2027,7 @@ namespace calbeVan.Common.Business
                                     #region テータ存在フラグ1の場合
 
                                     treMedicinesEntity.Id = todMedicinesEntity.Id;
-                                    treMedicinesEntity.Curedate = dtResult.ToString();
+                                    treMedicinesEntity.Curedate = dtResult.ToString("yyyyMMdd");
                                     treMedicinesEntity.Medicinecode = todMedicinesEntity.Medicinecode;
                                     DataTable dtGet = TreMedicinesNumberSelectdataBaseAccess(treMedicinesEntity);
                                     if (dtGet.Rows.Count <= 0)

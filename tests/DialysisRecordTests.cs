@@ -1,0 +1,99 @@
+using System;
+using System.Data;
+using calbeVan.Common.Business;
+using calbeVan.Common.Business.Entity;
+using calbeVan.Common.Functions.Dac;
+using Xunit;
+
+namespace calbeVan.Tests
+{
+    /// <summary>
+    /// 透析記録の保存 (L6)
+    /// </summary>
+    [Collection("DB")]
+    public class DialysisRecordTests
+    {
+        private static DataTable Select(string sql)
+        {
+            using (DataBaseAccess db = new DataBaseAccess())
+            {
+                return db.ExecuteSelect(sql);
+            }
+        }
+
+        /// <summary>
+        /// 患者 3001 の定期指示 (水曜): 処置 HD、部材、抗凝固剤 AC (薬剤 M1) と 週毎の投与 EP (薬剤 M2, 水曜)
+        /// </summary>
+        private static void Seed()
+        {
+            Db.Run("DELETE FROM TOD_ABSTRACT", "DELETE FROM TOD_CONDITION", "DELETE FROM TOD_INOUT", "DELETE FROM TOD_CURE",
+                "DELETE FROM TOD_PARTS", "DELETE FROM TOD_DOSING", "DELETE FROM TOD_MEDICINES", "DELETE FROM M_RECORD_BASIC",
+                "DELETE FROM M_RECORD_STAFF", "DELETE FROM TRE_ABSTRACT", "DELETE FROM TRE_CONDITION", "DELETE FROM TRE_INOUT",
+                "DELETE FROM TRE_CURE", "DELETE FROM TRE_PARTS", "DELETE FROM TRE_DOSING", "DELETE FROM TRE_MEDICINES",
+                "DELETE FROM TRE_STAFF", "DELETE FROM TRE_VITAL", "DELETE FROM TRE_MACHINE",
+                "INSERT INTO TOD_ABSTRACT (ID, ORDERTYPE, VALIDDATE, WEEKPATTERN, WEEKFIXED, DRCODE) VALUES ('3001', 7, '20261201', '0001000', '0000000', 'DR1')",
+                "INSERT INTO TOD_CONDITION (ID, ORDERTYPE, VALIDDATE, TARGETWEIGHT, UFRPATTERNCODE) VALUES ('3001', 7, '20261201', 55.5, 2)",
+                "INSERT INTO TOD_INOUT (ID, ORDERTYPE, VALIDDATE, IN_ITEMCODE1, IN_VAL1) VALUES ('3001', 7, '20261201', 'SL', '100')",
+                "INSERT INTO TOD_CURE (ID, ORDERTYPE, VALIDDATE, SEQNO, METHODCODE, ITEMCODE1, VAL1, ITEMCODE2, VAL2, DISPORDER) VALUES ('3001', 7, '20261201', 1, 'HD', 'QB', '200', 'QD', '500', 1)",
+                "INSERT INTO TOD_PARTS (ID, ORDERTYPE, VALIDDATE, SEQNO, ITEMCODE1, PARTSCODE1) VALUES ('3001', 7, '20261201', 1, 'DL', 'P1')",
+                "INSERT INTO TOD_DOSING (ID, ORDERTYPE, VALIDDATE, SEQNO, CODE, TITLE, DISPORDER) VALUES ('3001', 7, '20261201', 1, 'AC', '抗凝固剤', 1)",
+                "INSERT INTO TOD_DOSING (ID, ORDERTYPE, VALIDDATE, SEQNO, CODE, TITLE, DISPORDER) VALUES ('3001', 7, '20261201', 1, 'EP', '注射', 2)",
+                "INSERT INTO TOD_MEDICINES (ID, ORDERTYPE, VALIDDATE, SEQNO, DOSINGCODE, DOSINGSEQNO, MEDICINECODE, AMOUNT, DISPORDER) VALUES ('3001', 7, '20261201', 1, 'AC', 1, 'M1', 5, 1)",
+                "INSERT INTO TOD_MEDICINES (ID, ORDERTYPE, VALIDDATE, SEQNO, DOSINGCODE, DOSINGSEQNO, MEDICINECODE, SPCYCLEKIND, SPCYCLECOUNT, SPCYCLEWEEK, AMOUNT, DISPORDER) VALUES ('3001', 7, '20261201', 1, 'EP', 1, 'M2', 1, 1, 3, 1, 1)",
+                "INSERT INTO M_RECORD_BASIC (METHODCODE, ITEMCODE1, ITEMCODE2) VALUES ('HD', 'QD', 'QB')",
+                "INSERT INTO M_RECORD_STAFF (METHODCODE, ITEMCODE1, ITEMCODE2) VALUES ('HD', 'ST1', 'ST2')");
+        }
+
+        private static int Save(string cureDate)
+        {
+            DataTable rows = EffectiveInstructionsCommonLogic.SearchEffectiveInstructionInfo(new[] { "3001" }, cureDate);
+            MakeDialysisRecordEntity entity = new MakeDialysisRecordEntity { cureDate = cureDate, timeZone = "1", hpcode = "01", subcode = "00", creater = "S01", cTime = DateTime.Now };
+            return DialysisRecordCommonLogic.InsertTable(entity, rows);
+        }
+
+        [Fact]
+        public void InsertTable_SavesWholeRecord_L6()
+        {
+            Seed();
+
+            Assert.Equal(0, Save("20261209"));
+
+            Assert.Equal("DR1", Select("SELECT DRCODE FROM TRE_ABSTRACT WHERE CUREDATE = '20261209'").Rows[0][0]);
+            Assert.Equal(1, Select("SELECT * FROM TRE_CONDITION").Rows.Count);
+            Assert.Equal("100", Select("SELECT IN_VAL1 FROM TRE_INOUT").Rows[0][0]);
+            DataTable cure = Select("SELECT ITEMCODE1, VAL1, ITEMCODE2, VAL2 FROM TRE_CURE");
+            Assert.Single(cure.Rows);
+            Assert.Equal("QD", cure.Rows[0]["ITEMCODE1"]);
+            Assert.Equal("500", cure.Rows[0]["VAL1"]);
+            Assert.Equal("QB", cure.Rows[0]["ITEMCODE2"]);
+            Assert.Equal("P1", Select("SELECT PARTSCODE1 FROM TRE_PARTS").Rows[0][0]);
+            Assert.Equal(2, Select("SELECT * FROM TRE_DOSING").Rows.Count);
+            Assert.Equal("M1", Select("SELECT MEDICINECODE FROM TRE_MEDICINES WHERE DOSINGCODE = 'AC'").Rows[0][0]);
+            DataTable staff = Select("SELECT ITEMCODE1, ITEMCODE2 FROM TRE_STAFF");
+            Assert.Equal("ST1", staff.Rows[0]["ITEMCODE1"]);
+            Assert.Equal("ST2", staff.Rows[0]["ITEMCODE2"]);
+            Assert.Equal(1, Select("SELECT * FROM TRE_VITAL").Rows.Count);
+            Assert.Equal(1, Select("SELECT * FROM TRE_MACHINE").Rows.Count);
+
+            // 同じ記録の2回目はキー違反
+            Assert.Equal(1, Save("20261209"));
+        }
+
+        [Fact]
+        public void InsertTable_WeeklyMedicineKeptOrLeftByDay()
+        {
+            Seed();
+            // 初週 (有効日から1週以内) の水曜は投与する
+            Assert.Equal(0, Save("20261202"));
+            Assert.Equal(1, Select("SELECT * FROM TRE_MEDICINES WHERE MEDICINECODE = 'M2'").Rows.Count);
+            // 前週に投与した翌週の水曜は投与する
+            Assert.Equal(0, Save("20261209"));
+            Assert.Equal(2, Select("SELECT * FROM TRE_MEDICINES WHERE MEDICINECODE = 'M2'").Rows.Count);
+            // 曜日が違う日は投与しない
+            Db.Run("UPDATE TOD_ABSTRACT SET WEEKPATTERN = '0000100'");
+            Assert.Equal(0, Save("20261210"));
+            Assert.Equal(2, Select("SELECT * FROM TRE_MEDICINES WHERE MEDICINECODE = 'M2'").Rows.Count);
+            Assert.Equal(3, Select("SELECT * FROM TRE_MEDICINES WHERE MEDICINECODE = 'M1'").Rows.Count);
+        }
+    }
+}
