@@ -16,7 +16,7 @@ namespace calbeVan.Tests
         /// <summary>
         /// 患者 1001 (定期指示 月水金, 部材・抗凝固剤あり) と 1002 (2026/12/10 の臨時指示)
         /// </summary>
-        public static void SeedInstructions()
+        internal static void SeedInstructions()
         {
             Db.Run("DELETE FROM TOD_ABSTRACT", "DELETE FROM TOD_CURE", "DELETE FROM TOD_PARTS", "DELETE FROM TOD_DOSING",
                 "DELETE FROM TOD_MEDICINES", "DELETE FROM M_PARTS", "DELETE FROM M_MEDICINE", "DELETE FROM MS_PREP_ITEM",

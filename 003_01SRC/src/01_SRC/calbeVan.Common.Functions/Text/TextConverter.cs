@@ -1,0 +1,26 @@
+using System.Globalization;
+
+namespace calbeVan.Common.Function.Text
+{
+    /// <summary>
+    /// 文字列の変換
+    /// </summary>
+    public class TextConverter
+    {
+        /// <summary>
+        /// 文字列を整数にする (小数は切り捨て、数値でない時は既定値)
+        /// </summary>
+        /// <param name="value">文字列</param>
+        /// <param name="defaultValue">既定値</param>
+        /// <returns>整数</returns>
+        public static int convertValueToInt(string value, int defaultValue)
+        {
+            decimal result;
+            if (decimal.TryParse(value, NumberStyles.Number, CultureInfo.InvariantCulture, out result))
+            {
+                return (int)result;
+            }
+            return defaultValue;
+        }
+    }
+}

@@ -1,0 +1,115 @@
+using System.Data;
+using System.Windows.Forms;
+using System.Xml;
+using calbeVan.Common.Component.Base;
+using calbeVan.Common.Component.Base.BaseControl;
+using calbeVan.Common.Functions.Utils;
+using Infragistics.Win.Misc;
+using Xunit;
+
+namespace calbeVan.Tests
+{
+    /// <summary>
+    /// 業務画面 (BaseForm の派生) として使う画面
+    /// </summary>
+    public class TestScreenForm : BaseForm
+    {
+        public readonly CTextEditor Text1 = new CTextEditor();
+        public readonly CComboEditor Combo1 = new CComboEditor();
+        public readonly CGrid Grid1 = new CGrid();
+
+        public TestScreenForm()
+        {
+            UltraPanel panel = new UltraPanel();
+            Panel inner = new Panel();
+            panel.ClientArea.Controls.Add(Text1);
+            panel.ClientArea.Controls.Add(inner);
+            inner.Controls.Add(Combo1);
+            Controls.Add(panel);
+            Grid1.Name = "grdTest";
+            Grid1.loginId = "S01";
+            Grid1.screenId = "PL_F001";
+            Controls.Add(Grid1);
+            DataTable table = new DataTable();
+            table.Columns.Add("CODE");
+            table.Columns.Add("NAME");
+            table.Rows.Add("001", "透析 太郎");
+            table.Rows.Add("002", "透析 花子");
+            Grid1.DataSource = table;
+            Grid1.BindingContext = new BindingContext();
+        }
+
+        public void InitializeChanged()
+        {
+            InitializeFormChangedItem(this);
+        }
+
+        public bool HasChanged()
+        {
+            return hasFormChangedItem(this);
+        }
+
+        public void CloseByUser()
+        {
+            BaseForm_FormClosing(this, new FormClosingEventArgs(CloseReason.UserClosing, false));
+        }
+    }
+
+    /// <summary>
+    /// 画面の変更検知、グリッドのレイアウト保存、メッセージ (P1)
+    /// </summary>
+    [Collection("DB")]
+    public class BaseFormTests
+    {
+        [Fact]
+        public void HasFormChangedItem_FindsChangedControlsInPanels_P1()
+        {
+            using (TestScreenForm form = new TestScreenForm())
+            {
+                form.Text1.Text = "入力";
+                form.InitializeChanged();
+                Assert.False(form.HasChanged());
+
+                form.Text1.Text = "変更";
+                Assert.True(form.HasChanged());
+
+                form.InitializeChanged();
+                form.Combo1.Text = "選択";
+                Assert.True(form.HasChanged());
+
+                form.InitializeChanged();
+                ((DataGridView)form.Grid1)[1, 0].Value = "変更";
+                Assert.True(form.HasChanged());
+            }
+        }
+
+        [Fact]
+        public void Closing_SavesGridLayoutToCalbeVanXml()
+        {
+            System.IO.File.Delete("calbeVan.xml");
+            using (TestScreenForm form = new TestScreenForm())
+            {
+                form.Grid1.DisplayLayout.Bands[0].Columns["CODE"].Width = 80;
+                form.CloseByUser();
+                XmlDocument doc = new XmlDocument();
+                doc.Load("calbeVan.xml");
+                XmlElement col = (XmlElement)doc.SelectSingleNode("//LoginId[@name='S01']/OperationCode[@code='PL_F001']/GridName[@name='grdTest']/*[@NAME='CODE']");
+                Assert.Equal("80", col.GetAttribute("WIDTH"));
+
+                form.Grid1.DisplayLayout.Bands[0].Columns["CODE"].Width = 120;
+                form.CloseByUser();
+                doc.Load("calbeVan.xml");
+                Assert.Single(doc.SelectNodes("//GridName[@name='grdTest']"));
+                col = (XmlElement)doc.SelectSingleNode("//GridName[@name='grdTest']/*[@NAME='CODE']");
+                Assert.Equal("120", col.GetAttribute("WIDTH"));
+            }
+        }
+
+        [Fact]
+        public void GetMessage_TypeLetterAndArguments()
+        {
+            Assert.Equal("Q現在のバージョンは最新のバージョンではないが、保存してもよろしいですか。", MessageUtil.GetMessage("Q_CO00001").Message);
+            Assert.Equal("E氏名は必須です。", MessageUtil.GetMessage("E_CO00004", "氏名").Message);
+        }
+    }
+}
