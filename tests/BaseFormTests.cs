@@ -36,7 +36,6 @@ namespace calbeVan.Tests
             table.Rows.Add("001", "透析 太郎");
             table.Rows.Add("002", "透析 花子");
             Grid1.DataSource = table;
-            Grid1.BindingContext = new BindingContext();
         }
 
         public void InitializeChanged()

@@ -66,8 +66,15 @@ namespace Infragistics.Win.Misc
     /// <summary>
     /// グループボックス
     /// </summary>
-    public class UltraGroupBox : GroupBox
+    public class UltraGroupBox : GroupBox, System.ComponentModel.ISupportInitialize
     {
+        public void BeginInit()
+        {
+        }
+
+        public void EndInit()
+        {
+        }
     }
 
     /// <summary>
