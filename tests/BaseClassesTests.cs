@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Text.RegularExpressions;
 using calbeVan.Common.Component.Base;
 using Xunit;
 
@@ -72,10 +73,10 @@ namespace calbeVan.Tests
             Assert.NotNull(dataAccess.dbAccess);
         }
 
-        private static void SetOutputFlag(string from, string to)
+        private static void SetOutputFlag(string value)
         {
             string config = File.ReadAllText("calbeVan.config");
-            File.WriteAllText("calbeVan.config", config.Replace("\"AOPOutputFlag\" value=\"" + from + "\"", "\"AOPOutputFlag\" value=\"" + to + "\""));
+            File.WriteAllText("calbeVan.config", Regex.Replace(config, "(\"AOPOutputFlag\" value=\")[^\"]*", "${1}" + value));
         }
 
         [Fact]
@@ -90,7 +91,7 @@ namespace calbeVan.Tests
             Assert.Equal("エラー", ex.Message);
             Assert.False(File.Exists("calbeVan.log"));
 
-            SetOutputFlag("false", "true");
+            SetOutputFlag("true");
             try
             {
                 dynamic logged = new PatientLogic();
@@ -98,7 +99,7 @@ namespace calbeVan.Tests
             }
             finally
             {
-                SetOutputFlag("true", "false");
+                SetOutputFlag("false");
             }
             string[] log = File.ReadAllLines("calbeVan.log");
             Assert.Equal(2, log.Length);
