@@ -1,3 +1,4 @@
+using System.Data;
 using calbeVan.Common.Functions.Dac;
 using Xunit;
 
@@ -16,6 +17,14 @@ namespace calbeVan.Tests
                 {
                     db.ExecuteUpdate<object>(sql, null);
                 }
+            }
+        }
+
+        public static DataTable Select(string sql)
+        {
+            using (DataBaseAccess db = new DataBaseAccess())
+            {
+                return db.ExecuteSelect(sql);
             }
         }
     }

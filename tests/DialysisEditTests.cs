@@ -14,14 +14,6 @@ namespace calbeVan.Tests
     [Collection("DB")]
     public class DialysisEditTests
     {
-        private static DataTable Select(string sql)
-        {
-            using (DataBaseAccess db = new DataBaseAccess())
-            {
-                return db.ExecuteSelect(sql);
-            }
-        }
-
         private static void Clear()
         {
             Db.Run("DELETE FROM TOD_ABSTRACT", "DELETE FROM TOD_HIS_ABSTRACT", "DELETE FROM TOD_CURE", "DELETE FROM TOD_HIS_CURE",
@@ -52,16 +44,16 @@ namespace calbeVan.Tests
 
             Assert.Equal(1, DialysisEditCommonLogic.DialysisEditCommandCommon(entity));
 
-            Assert.Equal("20261130", Select("SELECT LIMITDATE FROM TOD_ABSTRACT WHERE VALIDDATE = '20261101'").Rows[0][0]);
-            Assert.Equal("20261101", Select("SELECT VALIDDATE FROM TOD_HIS_ABSTRACT").Rows[0][0]);
-            DataTable orders = Select("SELECT VALIDDATE, UPDATEKIND FROM TRV_ORDER ORDER BY CHANGEDATE");
+            Assert.Equal("20261130", Db.Select("SELECT LIMITDATE FROM TOD_ABSTRACT WHERE VALIDDATE = '20261101'").Rows[0][0]);
+            Assert.Equal("20261101", Db.Select("SELECT VALIDDATE FROM TOD_HIS_ABSTRACT").Rows[0][0]);
+            DataTable orders = Db.Select("SELECT VALIDDATE, UPDATEKIND FROM TRV_ORDER ORDER BY CHANGEDATE");
             Assert.Equal(2, orders.Rows.Count);
             Assert.Equal("1", orders.Rows[1]["UPDATEKIND"]);
-            Assert.Equal(2, Select("SELECT * FROM TRV_ACCEPT").Rows.Count);
-            Assert.Equal("200", Select("SELECT VAL1 FROM TOD_CURE WHERE VALIDDATE = '20261201'").Rows[0][0]);
-            Assert.Equal("P1", Select("SELECT PARTSCODE1 FROM TOD_PARTS").Rows[0][0]);
-            Assert.Equal("抗凝固剤", Select("SELECT TITLE FROM TOD_DOSING").Rows[0][0]);
-            Assert.Equal("M1", Select("SELECT MEDICINECODE FROM TOD_MEDICINES").Rows[0][0]);
+            Assert.Equal(2, Db.Select("SELECT * FROM TRV_ACCEPT").Rows.Count);
+            Assert.Equal("200", Db.Select("SELECT VAL1 FROM TOD_CURE WHERE VALIDDATE = '20261201'").Rows[0][0]);
+            Assert.Equal("P1", Db.Select("SELECT PARTSCODE1 FROM TOD_PARTS").Rows[0][0]);
+            Assert.Equal("抗凝固剤", Db.Select("SELECT TITLE FROM TOD_DOSING").Rows[0][0]);
+            Assert.Equal("M1", Db.Select("SELECT MEDICINECODE FROM TOD_MEDICINES").Rows[0][0]);
 
             using (DataBaseAccess db = new DataBaseAccess())
             {
@@ -86,18 +78,18 @@ namespace calbeVan.Tests
 
             // uTime が無い更新は何もしない
             DialysisEditCommonLogic.DialysisEditCommandCommon(new DialysisEditEntity { tod_AbstractEntity = update });
-            Assert.Equal("旧", Select("SELECT COMMENTS FROM TOD_ABSTRACT").Rows[0][0]);
+            Assert.Equal("旧", Db.Select("SELECT COMMENTS FROM TOD_ABSTRACT").Rows[0][0]);
 
             update.uTime = DateTime.Now;
             DialysisEditCommonLogic.DialysisEditCommandCommon(new DialysisEditEntity { tod_AbstractEntity = update, tod_InOutEntityList = new List<Tod_InOutEntity> { inout } });
 
-            Assert.Equal("新", Select("SELECT COMMENTS FROM TOD_ABSTRACT").Rows[0][0]);
-            DataTable his = Select("SELECT TYPE, COMMENTS FROM TOD_HIS_ABSTRACT");
+            Assert.Equal("新", Db.Select("SELECT COMMENTS FROM TOD_ABSTRACT").Rows[0][0]);
+            DataTable his = Db.Select("SELECT TYPE, COMMENTS FROM TOD_HIS_ABSTRACT");
             Assert.Equal((short)2, his.Rows[0]["TYPE"]);
             Assert.Equal("旧", his.Rows[0]["COMMENTS"]);
-            Assert.Equal("150", Select("SELECT IN_VAL1 FROM TOD_INOUT").Rows[0][0]);
-            Assert.Equal("100", Select("SELECT IN_VAL1 FROM TOD_HIS_INOUT").Rows[0][0]);
-            Assert.Equal(1, Select("SELECT * FROM TRV_ORDER WHERE UPDATEKIND = '1'").Rows.Count);
+            Assert.Equal("150", Db.Select("SELECT IN_VAL1 FROM TOD_INOUT").Rows[0][0]);
+            Assert.Equal("100", Db.Select("SELECT IN_VAL1 FROM TOD_HIS_INOUT").Rows[0][0]);
+            Assert.Equal(1, Db.Select("SELECT * FROM TRV_ORDER WHERE UPDATEKIND = '1'").Rows.Count);
         }
 
         [Fact]
@@ -110,12 +102,12 @@ namespace calbeVan.Tests
 
             DialysisEditCommonLogic.DialysisEditCommandCommon(new DialysisEditEntity { tod_AbstractEntity = Abstract(3, "20261201"), tod_CureEntityList = new List<Tod_CureEntity> { cure } });
 
-            Assert.Equal(0, Select("SELECT * FROM TOD_ABSTRACT").Rows.Count);
-            Assert.Equal(0, Select("SELECT * FROM TOD_CURE").Rows.Count);
-            Assert.Equal((short)3, Select("SELECT TYPE FROM TOD_HIS_ABSTRACT").Rows[0][0]);
-            Assert.Equal("HD", Select("SELECT METHODCODE FROM TOD_HIS_CURE").Rows[0][0]);
-            Assert.Equal("2", Select("SELECT UPDATEKIND FROM TRV_ORDER").Rows[0][0]);
-            Assert.Equal("2", Select("SELECT UPDATEKIND FROM TRV_ACCEPT").Rows[0][0]);
+            Assert.Equal(0, Db.Select("SELECT * FROM TOD_ABSTRACT").Rows.Count);
+            Assert.Equal(0, Db.Select("SELECT * FROM TOD_CURE").Rows.Count);
+            Assert.Equal((short)3, Db.Select("SELECT TYPE FROM TOD_HIS_ABSTRACT").Rows[0][0]);
+            Assert.Equal("HD", Db.Select("SELECT METHODCODE FROM TOD_HIS_CURE").Rows[0][0]);
+            Assert.Equal("2", Db.Select("SELECT UPDATEKIND FROM TRV_ORDER").Rows[0][0]);
+            Assert.Equal("2", Db.Select("SELECT UPDATEKIND FROM TRV_ACCEPT").Rows[0][0]);
         }
     }
 }

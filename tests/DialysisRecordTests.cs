@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using calbeVan.Common.Business;
 using calbeVan.Common.Business.Entity;
-using calbeVan.Common.Functions.Dac;
 using Xunit;
 
 namespace calbeVan.Tests
@@ -13,14 +12,6 @@ namespace calbeVan.Tests
     [Collection("DB")]
     public class DialysisRecordTests
     {
-        private static DataTable Select(string sql)
-        {
-            using (DataBaseAccess db = new DataBaseAccess())
-            {
-                return db.ExecuteSelect(sql);
-            }
-        }
-
         /// <summary>
         /// 患者 3001 の定期指示 (水曜): 処置 HD、部材、抗凝固剤 AC (薬剤 M1) と 週毎の投与 EP (薬剤 M2, 水曜)
         /// </summary>
@@ -58,22 +49,22 @@ namespace calbeVan.Tests
 
             Assert.Equal(0, Save("20261209"));
 
-            Assert.Equal("DR1", Select("SELECT DRCODE FROM TRE_ABSTRACT WHERE CUREDATE = '20261209'").Rows[0][0]);
-            Assert.Equal(1, Select("SELECT * FROM TRE_CONDITION").Rows.Count);
-            Assert.Equal("100", Select("SELECT IN_VAL1 FROM TRE_INOUT").Rows[0][0]);
-            DataTable cure = Select("SELECT ITEMCODE1, VAL1, ITEMCODE2, VAL2 FROM TRE_CURE");
+            Assert.Equal("DR1", Db.Select("SELECT DRCODE FROM TRE_ABSTRACT WHERE CUREDATE = '20261209'").Rows[0][0]);
+            Assert.Equal(1, Db.Select("SELECT * FROM TRE_CONDITION").Rows.Count);
+            Assert.Equal("100", Db.Select("SELECT IN_VAL1 FROM TRE_INOUT").Rows[0][0]);
+            DataTable cure = Db.Select("SELECT ITEMCODE1, VAL1, ITEMCODE2, VAL2 FROM TRE_CURE");
             Assert.Single(cure.Rows);
             Assert.Equal("QD", cure.Rows[0]["ITEMCODE1"]);
             Assert.Equal("500", cure.Rows[0]["VAL1"]);
             Assert.Equal("QB", cure.Rows[0]["ITEMCODE2"]);
-            Assert.Equal("P1", Select("SELECT PARTSCODE1 FROM TRE_PARTS").Rows[0][0]);
-            Assert.Equal(2, Select("SELECT * FROM TRE_DOSING").Rows.Count);
-            Assert.Equal("M1", Select("SELECT MEDICINECODE FROM TRE_MEDICINES WHERE DOSINGCODE = 'AC'").Rows[0][0]);
-            DataTable staff = Select("SELECT ITEMCODE1, ITEMCODE2 FROM TRE_STAFF");
+            Assert.Equal("P1", Db.Select("SELECT PARTSCODE1 FROM TRE_PARTS").Rows[0][0]);
+            Assert.Equal(2, Db.Select("SELECT * FROM TRE_DOSING").Rows.Count);
+            Assert.Equal("M1", Db.Select("SELECT MEDICINECODE FROM TRE_MEDICINES WHERE DOSINGCODE = 'AC'").Rows[0][0]);
+            DataTable staff = Db.Select("SELECT ITEMCODE1, ITEMCODE2 FROM TRE_STAFF");
             Assert.Equal("ST1", staff.Rows[0]["ITEMCODE1"]);
             Assert.Equal("ST2", staff.Rows[0]["ITEMCODE2"]);
-            Assert.Equal(1, Select("SELECT * FROM TRE_VITAL").Rows.Count);
-            Assert.Equal(1, Select("SELECT * FROM TRE_MACHINE").Rows.Count);
+            Assert.Equal(1, Db.Select("SELECT * FROM TRE_VITAL").Rows.Count);
+            Assert.Equal(1, Db.Select("SELECT * FROM TRE_MACHINE").Rows.Count);
 
             // 同じ記録の2回目はキー違反
             Assert.Equal(1, Save("20261209"));
@@ -85,15 +76,15 @@ namespace calbeVan.Tests
             Seed();
             // 初週 (有効日から1週以内) の水曜は投与する
             Assert.Equal(0, Save("20261202"));
-            Assert.Equal(1, Select("SELECT * FROM TRE_MEDICINES WHERE MEDICINECODE = 'M2'").Rows.Count);
+            Assert.Equal(1, Db.Select("SELECT * FROM TRE_MEDICINES WHERE MEDICINECODE = 'M2'").Rows.Count);
             // 前週に投与した翌週の水曜は投与する
             Assert.Equal(0, Save("20261209"));
-            Assert.Equal(2, Select("SELECT * FROM TRE_MEDICINES WHERE MEDICINECODE = 'M2'").Rows.Count);
+            Assert.Equal(2, Db.Select("SELECT * FROM TRE_MEDICINES WHERE MEDICINECODE = 'M2'").Rows.Count);
             // 曜日が違う日は投与しない
             Db.Run("UPDATE TOD_ABSTRACT SET WEEKPATTERN = '0000100'");
             Assert.Equal(0, Save("20261210"));
-            Assert.Equal(2, Select("SELECT * FROM TRE_MEDICINES WHERE MEDICINECODE = 'M2'").Rows.Count);
-            Assert.Equal(3, Select("SELECT * FROM TRE_MEDICINES WHERE MEDICINECODE = 'M1'").Rows.Count);
+            Assert.Equal(2, Db.Select("SELECT * FROM TRE_MEDICINES WHERE MEDICINECODE = 'M2'").Rows.Count);
+            Assert.Equal(3, Db.Select("SELECT * FROM TRE_MEDICINES WHERE MEDICINECODE = 'M1'").Rows.Count);
         }
     }
 }
