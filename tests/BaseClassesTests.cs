@@ -17,6 +17,26 @@ namespace calbeVan.Tests.Module.Logic
             return string.Join(" ", new string[times]) + name;
         }
 
+        public string Greet(string name, string suffix = "さん")
+        {
+            return name + suffix;
+        }
+
+        public long AddMinutes(long hours, long minutes)
+        {
+            return hours * 60 + minutes;
+        }
+
+        public string Kind(object value)
+        {
+            return "object";
+        }
+
+        public string Kind(string value)
+        {
+            return "string";
+        }
+
         public void Fail(string message)
         {
             throw new InvalidOperationException(message);
@@ -87,7 +107,11 @@ namespace calbeVan.Tests
             Assert.IsType<PatientLogic>(logic);
 
             Assert.Equal("  太郎", logic.Greet("太郎", 3));
-            InvalidOperationException ex = Assert.Throws<InvalidOperationException>(() => logic.Fail("エラー"));
+            // メソッドは C# と同じ規則で選ぶ (暗黙の変換、省略可能な引数、より適した多重定義)
+            Assert.Equal(270L, logic.AddMinutes(4, 30));
+            Assert.Equal("港さん", logic.Greet("港"));
+            Assert.Equal("string", logic.Kind("値"));
+            InvalidOperationException ex = Assert.Throws<InvalidOperationException>(() => { logic.Fail("エラー"); });
             Assert.Equal("エラー", ex.Message);
             Assert.False(File.Exists("calbeVan.log"));
 
@@ -96,16 +120,19 @@ namespace calbeVan.Tests
             {
                 dynamic logged = new PatientLogic();
                 Assert.Equal("花子", logged.Greet("花子", 1));
+                Assert.Throws<InvalidOperationException>(() => { logged.Fail("エラー"); });
             }
             finally
             {
                 SetOutputFlag("false");
             }
             string[] log = File.ReadAllLines("calbeVan.log");
-            Assert.Equal(2, log.Length);
+            Assert.Equal(5, log.Length);
             Assert.Contains("\tPatientLogic\t", log[0]);
             Assert.EndsWith("\tGreet\tstart", log[0]);
             Assert.EndsWith("\tGreet\tend", log[1]);
+            Assert.EndsWith("\tFail\tエラー", log[3]);
+            Assert.EndsWith("\tFail\tend", log[4]);
         }
     }
 }

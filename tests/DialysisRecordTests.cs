@@ -13,7 +13,7 @@ namespace calbeVan.Tests
     public class DialysisRecordTests
     {
         /// <summary>
-        /// 患者 3001 の定期指示 (水曜): 処置 HD、部材、抗凝固剤 AC (薬剤 M1) と 週毎の投与 EP (薬剤 M2, 水曜)
+        /// 患者 3001 の定期指示 (水曜): 処置1 HD と部材、処置2 に抗凝固剤 AC (薬剤 M1) と 週毎の投与 EP (薬剤 M2, 水曜)
         /// </summary>
         private static void Seed()
         {
@@ -26,18 +26,19 @@ namespace calbeVan.Tests
                 "INSERT INTO TOD_CONDITION (ID, ORDERTYPE, VALIDDATE, TARGETWEIGHT, UFRPATTERNCODE) VALUES ('3001', 7, '20261201', 55.5, 2)",
                 "INSERT INTO TOD_INOUT (ID, ORDERTYPE, VALIDDATE, IN_ITEMCODE1, IN_VAL1) VALUES ('3001', 7, '20261201', 'SL', '100')",
                 "INSERT INTO TOD_CURE (ID, ORDERTYPE, VALIDDATE, SEQNO, METHODCODE, ITEMCODE1, VAL1, ITEMCODE2, VAL2, DISPORDER) VALUES ('3001', 7, '20261201', 1, 'HD', 'QB', '200', 'QD', '500', 1)",
+                "INSERT INTO TOD_CURE (ID, ORDERTYPE, VALIDDATE, SEQNO, METHODCODE, DISPORDER) VALUES ('3001', 7, '20261201', 2, 'HD', 2)",
                 "INSERT INTO TOD_PARTS (ID, ORDERTYPE, VALIDDATE, SEQNO, ITEMCODE1, PARTSCODE1) VALUES ('3001', 7, '20261201', 1, 'DL', 'P1')",
-                "INSERT INTO TOD_DOSING (ID, ORDERTYPE, VALIDDATE, SEQNO, CODE, TITLE, DISPORDER) VALUES ('3001', 7, '20261201', 1, 'AC', '抗凝固剤', 1)",
-                "INSERT INTO TOD_DOSING (ID, ORDERTYPE, VALIDDATE, SEQNO, CODE, TITLE, DISPORDER) VALUES ('3001', 7, '20261201', 1, 'EP', '注射', 2)",
-                "INSERT INTO TOD_MEDICINES (ID, ORDERTYPE, VALIDDATE, SEQNO, DOSINGCODE, DOSINGSEQNO, MEDICINECODE, AMOUNT, DISPORDER) VALUES ('3001', 7, '20261201', 1, 'AC', 1, 'M1', 5, 1)",
-                "INSERT INTO TOD_MEDICINES (ID, ORDERTYPE, VALIDDATE, SEQNO, DOSINGCODE, DOSINGSEQNO, MEDICINECODE, SPCYCLEKIND, SPCYCLECOUNT, SPCYCLEWEEK, AMOUNT, DISPORDER) VALUES ('3001', 7, '20261201', 1, 'EP', 1, 'M2', 1, 1, 3, 1, 1)",
+                "INSERT INTO TOD_DOSING (ID, ORDERTYPE, VALIDDATE, SEQNO, CODE, TITLE, DISPORDER) VALUES ('3001', 7, '20261201', 2, 'AC', '抗凝固剤', 1)",
+                "INSERT INTO TOD_DOSING (ID, ORDERTYPE, VALIDDATE, SEQNO, CODE, TITLE, DISPORDER) VALUES ('3001', 7, '20261201', 2, 'EP', '注射', 2)",
+                "INSERT INTO TOD_MEDICINES (ID, ORDERTYPE, VALIDDATE, SEQNO, DOSINGCODE, DOSINGSEQNO, MEDICINECODE, AMOUNT, DISPORDER) VALUES ('3001', 7, '20261201', 2, 'AC', 1, 'M1', 5, 1)",
+                "INSERT INTO TOD_MEDICINES (ID, ORDERTYPE, VALIDDATE, SEQNO, DOSINGCODE, DOSINGSEQNO, MEDICINECODE, SPCYCLEKIND, SPCYCLECOUNT, SPCYCLEWEEK, AMOUNT, DISPORDER) VALUES ('3001', 7, '20261201', 2, 'EP', 1, 'M2', 1, 1, 3, 1, 1)",
                 "INSERT INTO M_RECORD_BASIC (METHODCODE, ITEMCODE1, ITEMCODE2) VALUES ('HD', 'QD', 'QB')",
                 "INSERT INTO M_RECORD_STAFF (METHODCODE, ITEMCODE1, ITEMCODE2) VALUES ('HD', 'ST1', 'ST2')");
         }
 
-        private static int Save(string cureDate)
+        private static int Save(string cureDate, string id = "3001")
         {
-            DataTable rows = EffectiveInstructionsCommonLogic.SearchEffectiveInstructionInfo(new[] { "3001" }, cureDate);
+            DataTable rows = EffectiveInstructionsCommonLogic.SearchEffectiveInstructionInfo(new[] { id }, cureDate);
             MakeDialysisRecordEntity entity = new MakeDialysisRecordEntity { cureDate = cureDate, timeZone = "1", hpcode = "01", subcode = "00", creater = "S01", cTime = DateTime.Now };
             return DialysisRecordCommonLogic.InsertTable(entity, rows);
         }
@@ -52,14 +53,16 @@ namespace calbeVan.Tests
             Assert.Equal("DR1", Db.Select("SELECT DRCODE FROM TRE_ABSTRACT WHERE CUREDATE = '20261209'").Rows[0][0]);
             Assert.Equal(1, Db.Select("SELECT * FROM TRE_CONDITION").Rows.Count);
             Assert.Equal("100", Db.Select("SELECT IN_VAL1 FROM TRE_INOUT").Rows[0][0]);
-            DataTable cure = Db.Select("SELECT ITEMCODE1, VAL1, ITEMCODE2, VAL2 FROM TRE_CURE");
-            Assert.Single(cure.Rows);
+            DataTable cure = Db.Select("SELECT ITEMCODE1, VAL1, ITEMCODE2, VAL2 FROM TRE_CURE ORDER BY SEQNO");
+            Assert.Equal(2, cure.Rows.Count);
             Assert.Equal("QD", cure.Rows[0]["ITEMCODE1"]);
             Assert.Equal("500", cure.Rows[0]["VAL1"]);
             Assert.Equal("QB", cure.Rows[0]["ITEMCODE2"]);
             Assert.Equal("P1", Db.Select("SELECT PARTSCODE1 FROM TRE_PARTS").Rows[0][0]);
+            // 投与のない処置1 の行は薬剤使用記録にしない
             Assert.Equal(2, Db.Select("SELECT * FROM TRE_DOSING").Rows.Count);
             Assert.Equal("M1", Db.Select("SELECT MEDICINECODE FROM TRE_MEDICINES WHERE DOSINGCODE = 'AC'").Rows[0][0]);
+            Assert.Single(Db.Select("SELECT * FROM TRE_MEDICINES").Rows);
             DataTable staff = Db.Select("SELECT ITEMCODE1, ITEMCODE2 FROM TRE_STAFF");
             Assert.Equal("ST1", staff.Rows[0]["ITEMCODE1"]);
             Assert.Equal("ST2", staff.Rows[0]["ITEMCODE2"]);
@@ -68,6 +71,14 @@ namespace calbeVan.Tests
 
             // 同じ記録の2回目はキー違反
             Assert.Equal(1, Save("20261209"));
+
+            // 指示条件のない次の患者に前の患者の値を残さない
+            Db.Run("INSERT INTO TOD_ABSTRACT (ID, ORDERTYPE, VALIDDATE, WEEKPATTERN, WEEKFIXED, DRCODE) VALUES ('3002', 7, '20261201', '0001000', '0000000', 'DR2')",
+                "INSERT INTO TOD_CURE (ID, ORDERTYPE, VALIDDATE, SEQNO, METHODCODE, DISPORDER) VALUES ('3002', 7, '20261201', 1, 'HD', 1)");
+            Assert.Equal(0, Save("20261209", "3002"));
+            DataTable condition = Db.Select("SELECT TARGETWEIGHT, UFRPATTERNCODE FROM TRE_CONDITION WHERE ID = '3002'");
+            Assert.Equal(DBNull.Value, condition.Rows[0]["TARGETWEIGHT"]);
+            Assert.Equal(DBNull.Value, condition.Rows[0]["UFRPATTERNCODE"]);
         }
 
         [Fact]

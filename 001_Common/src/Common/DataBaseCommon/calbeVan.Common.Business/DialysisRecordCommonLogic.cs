@@ -103,6 +103,12 @@ namespace calbeVan.Common.Business
                 listTreMedicinesEntity.Clear();
                 listMRecordStaffEntity.Clear();
                 listTodMedicinesEntity.Clear();
+                treAbstractEntity = new TreAbstract();
+                treInOutEntity = new TreInout();
+                treCondition = new TreCondition();
+                treStaffEntity = new TreStaff();
+                treVitalEntity = new TreVital();
+                treMachineEntity = new TreMachine();
                 strMethodcode = string.Empty;
 
                 strCuredate = makeDialsisEntity.cureDate;
@@ -160,7 +166,7 @@ namespace calbeVan.Common.Business
                                 }
                             }
                         }
-                        listTreDosingEntity.Add(treDosingEntity);
+                        if (!string.IsNullOrEmpty(treDosingEntity.Code)) listTreDosingEntity.Add(treDosingEntity);
                         listTreDosing = listTreDosingEntity;
                         if (listTreDosingEntity.Count != 1)
                         {

@@ -6,9 +6,6 @@ namespace calbeVan.Common.Functions.Aop
     using System.Dynamic;
     using System.Linq.Expressions;
     using System.Net;
-    using System.Reflection;
-    using System.Runtime.ExceptionServices;
-    using calbeVan.Common.Functions.Aop.Core;
     using calbeVan.Common.Functions.Dac;
     using calbeVan.Common.Functions.Logging;
 
@@ -62,93 +59,43 @@ namespace calbeVan.Common.Functions.Aop
         #region DynamicMetaObject
 
         /// <summary>
-        /// メソッド呼出しを Invoke 経由にする
+        /// メソッドは C# のバインダーが選び、ログ出力フラグが true の時は開始・終了・エラーをログに出す
         /// </summary>
         public override DynamicMetaObject BindInvokeMember(InvokeMemberBinder binder, DynamicMetaObject[] args)
         {
-            Expression[] arguments = new Expression[args.Length];
-            for (int i = 0; i < args.Length; i++)
+            DynamicMetaObject call = binder.FallbackInvokeMember(this, args);
+            if (!outputFlag)
             {
-                arguments[i] = Expression.Convert(args[i].Expression, typeof(object));
+                return call;
             }
-            Expression call = Expression.Call(
-                typeof(AspectWeaver).GetMethod("Invoke"),
-                Expression.Convert(Expression, typeof(object)),
-                Expression.Constant(binder.Name),
-                Expression.NewArrayInit(typeof(object), arguments),
-                Expression.Constant(outputFlag));
-            return new DynamicMetaObject(call, Restrictions);
+            ParameterExpression logger = Expression.Variable(typeof(CalbeVanLogger), "logger");
+            ParameterExpression error = Expression.Variable(typeof(Exception), "error");
+            Expression methodName = Expression.Constant(binder.Name);
+            Expression body = Expression.Block(call.Expression.Type, new[] { logger },
+                Expression.Assign(logger, Expression.Call(typeof(AspectWeaver).GetMethod("Start"), Expression.Constant(LimitType.Name), methodName)),
+                Expression.TryCatchFinally(call.Expression,
+                    Expression.Call(logger, "Information", null, Expression.Constant("end"), methodName),
+                    Expression.Catch(error, Expression.Block(
+                        Expression.Call(logger, "Error", null, Expression.Property(error, "Message"), methodName),
+                        Expression.Rethrow(call.Expression.Type)))));
+            return new DynamicMetaObject(body, call.Restrictions);
         }
 
         #endregion
 
-        #region Invoke
+        #region Start
 
         /// <summary>
-        /// 対象のメソッドを実行する
+        /// 開始をログに出す
         /// </summary>
-        /// <param name="target">呼出し対象</param>
+        /// <param name="className">クラス名</param>
         /// <param name="methodName">メソッド名</param>
-        /// <param name="arguments">引数</param>
-        /// <param name="outputFlag">ログ出力フラグ</param>
-        /// <returns>戻り値</returns>
-        public static object Invoke(object target, string methodName, object[] arguments, bool outputFlag)
+        /// <returns>ロガー</returns>
+        public static CalbeVanLogger Start(string className, string methodName)
         {
-            MethodInfo method = FindMethod(target.GetType(), methodName, arguments);
-            LateBoundFunc func = args => method.Invoke(target, args);
-            CalbeVanLogger logger = outputFlag
-                ? new CalbeVanLogger(new LogInfo(Dns.GetHostName(), target.GetType().Name, methodName)) : null;
-            if (logger != null)
-            {
-                logger.Information("start", methodName);
-            }
-            try
-            {
-                return func(arguments);
-            }
-            catch (TargetInvocationException ex)
-            {
-                if (logger != null)
-                {
-                    logger.Error(ex.InnerException.Message, methodName);
-                }
-                ExceptionDispatchInfo.Capture(ex.InnerException).Throw();
-                throw;
-            }
-            finally
-            {
-                if (logger != null)
-                {
-                    logger.Information("end", methodName);
-                }
-            }
-        }
-
-        /// <summary>
-        /// 名前と引数に合うメソッドを探す
-        /// </summary>
-        private static MethodInfo FindMethod(Type type, string methodName, object[] arguments)
-        {
-            foreach (MethodInfo method in type.GetMethods(BindingFlags.Public | BindingFlags.Instance | BindingFlags.Static))
-            {
-                ParameterInfo[] parameters = method.GetParameters();
-                if (method.Name != methodName || parameters.Length != arguments.Length)
-                {
-                    continue;
-                }
-                bool match = true;
-                for (int i = 0; i < parameters.Length && match; i++)
-                {
-                    match = arguments[i] == null
-                        ? !parameters[i].ParameterType.IsValueType || Nullable.GetUnderlyingType(parameters[i].ParameterType) != null
-                        : parameters[i].ParameterType.IsInstanceOfType(arguments[i]);
-                }
-                if (match)
-                {
-                    return method;
-                }
-            }
-            throw new MissingMethodException(type.FullName, methodName);
+            CalbeVanLogger logger = new CalbeVanLogger(new LogInfo(Dns.GetHostName(), className, methodName));
+            logger.Information("start", methodName);
+            return logger;
         }
 
         #endregion
