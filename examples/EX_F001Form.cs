@@ -50,6 +50,7 @@ namespace calbeVan.Example
             dtmStart.TimeModeDefine = CDateTime.modeDefine.HHMM;
             AddRow("治療日", calCureDate, 290);
             calCureDate.IsWeek = true;
+            calCureDate.Width = 260;
             calCureDate.value = GetStandardDateInfo();
             AddRow("コメント", txtComment, 325);
             txtComment.Size = new Size(400, 25);

@@ -5,6 +5,7 @@ cd "$(dirname "$0")/.."
 bash scripts/db.sh start
 mariadb --no-defaults --socket=.db/mysqld.sock -uroot calbevan < examples/sample.sql
 dotnet build calbeVan.slnx
+export LANG=ja_JP.UTF-8
 (cd stubs/Launcher/bin/Debug/net48 && exec mono Launcher.exe S01) &
 launcher=$!
 trap 'kill $launcher' EXIT

@@ -37,6 +37,15 @@ namespace calbeVan.Tests
             typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, new object[] { EventArgs.Empty });
         }
 
+        /// <summary>
+        /// 利用者の列ヘッダーのダブルクリック
+        /// </summary>
+        private static void DoubleClickHeader(DataGridView view, int column)
+        {
+            System.Drawing.Rectangle header = view.GetCellDisplayRectangle(column, -1, false);
+            typeof(Control).GetMethod("OnMouseDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(view, new object[] { new MouseEventArgs(MouseButtons.Left, 2, header.X + 5, header.Y + 5, 0) });
+        }
+
         private static string[] Codes(CGrid grid)
         {
             return ((DataGridView)grid).Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells["CODE"].Value)).ToArray();
@@ -49,6 +58,7 @@ namespace calbeVan.Tests
             {
                 CGrid grid = form.Grid1;
                 DataGridView view = grid;
+                form.Show();
                 Assert.Equal("100", grid.authorityKbnInfo);
 
                 grid.columnAdd.PerformClick();
@@ -63,20 +73,26 @@ namespace calbeVan.Tests
                 view[1, 0].Selected = true;
                 grid.columnCopy.PerformClick();
                 Assert.Equal("透析 太郎", Clipboard.GetText());
-                view.ClearSelection();
-                view[1, 1].Selected = true;
+                // 編集中のセルへの貼り付け
+                view.CurrentCell = view[1, 1];
+                view.BeginEdit(false);
                 grid.columnPast.PerformClick();
                 Assert.Equal("透析 太郎", view[1, 1].Value);
                 grid.columnCut.PerformClick();
                 Assert.Equal(string.Empty, view[1, 1].Value);
 
-                // ヘッダーのダブルクリックで昇順・降順を切り替える
+                // ヘッダーのダブルクリックで昇順・降順を切り替える (編集中の値は並べ替えの前に自分の行に確定する)
+                view.CurrentCell = view[1, 0];
+                view.BeginEdit(false);
+                view.EditingControl.Text = "透析 一郎";
                 UltraGridColumn code = grid.DisplayLayout.Bands[0].Columns["CODE"];
-                grid.sortColumn(grid, new DoubleClickHeaderEventArgs(new Infragistics.Win.UltraWinGrid.ColumnHeader(code)));
+                DoubleClickHeader(view, 0);
                 Assert.Equal(SortIndicator.Ascending, code.SortIndicator);
-                grid.sortColumn(grid, new DoubleClickHeaderEventArgs(new Infragistics.Win.UltraWinGrid.ColumnHeader(code)));
+                DoubleClickHeader(view, 0);
                 Assert.Equal(SortIndicator.Descending, code.SortIndicator);
                 Assert.Equal(new[] { "002", "001" }, Codes(grid));
+                Assert.Equal("透析 一郎", view[1, 1].Value);
+                Assert.Equal(string.Empty, view[1, 0].Value);
             }
         }
 
@@ -281,7 +297,16 @@ namespace calbeVan.Tests
                 CCalendarCombo calendar = new CCalendarCombo();
                 CDateTime time = new CDateTime();
                 form.Controls.AddRange(new Control[] { check, option, calendar, time });
-                foreach (Action change in new Action[] { () => check.Checked = true, () => option.CheckedIndex = 0, () => calendar.Value = new DateTime(2026, 1, 2), () => time.Text = "1200" })
+                form.Show();
+                // 値を変えずにグリッドの編集を終えても変更にしない
+                DataGridView view = form.Grid1;
+                form.InitializeChanged();
+                view.CurrentCell = view[0, 0];
+                view.BeginEdit(false);
+                view.EndEdit();
+                Assert.False(form.HasChanged());
+                foreach (Action change in new Action[] { () => check.Checked = true, () => option.CheckedIndex = 0, () => calendar.Value = new DateTime(2026, 1, 2), () => time.Text = "1200",
+                    () => { view.CurrentCell = view[0, 1]; view.BeginEdit(false); view.EditingControl.Text = "003"; view.EndEdit(); } })
                 {
                     form.InitializeChanged();
                     Assert.False(form.HasChanged());

@@ -31,6 +31,18 @@ namespace Infragistics.Win.UltraWinEditors
             }
         }
 
+        /// <summary>
+        /// 自分の ContextMenuStrip を出す (Mono の TextBox は組込みの ContextMenu を先に出す)
+        /// </summary>
+        protected override void OnContextMenuStripChanged(EventArgs e)
+        {
+            base.OnContextMenuStripChanged(e);
+            if (ContextMenuStrip != null)
+            {
+                ContextMenu = null;
+            }
+        }
+
         public void BeginInit()
         {
         }
@@ -51,6 +63,7 @@ namespace Infragistics.Win.UltraWinEditors
 
         public UltraComboEditor()
         {
+            DrawMode = DrawMode.OwnerDrawFixed;
             ButtonAppearance = new Appearance();
             appearance.Changed += (sender, e) => BackColor = appearance.BackColor.IsEmpty ? SystemColors.Window : appearance.BackColor;
         }
@@ -74,6 +87,20 @@ namespace Infragistics.Win.UltraWinEditors
         public void SetDataBinding(object dataSource, string dataMember)
         {
             DataSource = dataSource;
+        }
+
+        /// <summary>
+        /// 一覧の行を描く (Mono の ComboBox は Font を設定すると一覧の行を描かない)
+        /// </summary>
+        protected override void OnDrawItem(DrawItemEventArgs e)
+        {
+            e.DrawBackground();
+            if (e.Index >= 0)
+            {
+                TextRenderer.DrawText(e.Graphics, GetItemText(Items[e.Index]), e.Font, e.Bounds, e.ForeColor, TextFormatFlags.VerticalCenter);
+            }
+            e.DrawFocusRectangle();
+            base.OnDrawItem(e);
         }
 
         protected override void OnSelectedIndexChanged(EventArgs e)

@@ -74,7 +74,13 @@ namespace calbeVan.Launcher
                 return 2;
             }
             CommonLogic.LoadMasterData();
-            new DataOperator().InitServer(new LoginObserver(args[0]));
+            LoginObserver observer = new LoginObserver(args[0]);
+            if (observer.GetLoginStaffInfo() == null)
+            {
+                Console.Error.WriteLine("unknown staff: " + args[0]);
+                return 1;
+            }
+            new DataOperator().InitServer(observer);
             Console.WriteLine("ready: " + args[0]);
             Thread.Sleep(Timeout.Infinite);
             return 0;
