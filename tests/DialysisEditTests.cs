@@ -93,6 +93,30 @@ namespace calbeVan.Tests
         }
 
         [Fact]
+        public void EditWithoutRowsOrParts_TracksEachOrderType()
+        {
+            Clear();
+            // 補液の追加と、部材の無い水曜 (3) の処置への投与の追加
+            Tod_InOutEntity inout = new Tod_InOutEntity { id = "2001", orderType = 7, validDate = "20261201", in_Val1 = "100", uMode = 1 };
+            Tod_DosingEntity dosing = new Tod_DosingEntity { id = "2001", orderType = 3, validDate = "20261201", seqNo = 1, code = "AC", uMode = 1 };
+            Tod_CureEntity cure = new Tod_CureEntity { id = "2001", orderType = 3, validDate = "20261201", seqNo = 1, tod_DosingEntityList = new List<Tod_DosingEntity> { dosing } };
+            DialysisEditCommonLogic.DialysisEditCommandCommon(new DialysisEditEntity { tod_AbstractEntity = Abstract(0, "20261201"),
+                tod_InOutEntityList = new List<Tod_InOutEntity> { inout }, tod_CureEntityList = new List<Tod_CureEntity> { cure } });
+
+            Assert.Equal("100", Db.Select("SELECT IN_VAL1 FROM TOD_INOUT").Rows[0][0]);
+            Assert.Equal("AC", Db.Select("SELECT CODE FROM TOD_DOSING WHERE ORDERTYPE = 3").Rows[0][0]);
+            Assert.Equal("3,7", Db.Select("SELECT GROUP_CONCAT(ORDERTYPE ORDER BY ORDERTYPE) FROM TRV_ORDER WHERE UPDATEKIND = '0'").Rows[0][0]);
+            Assert.Equal("3,7", Db.Select("SELECT GROUP_CONCAT(ORDERTYPE ORDER BY ORDERTYPE) FROM TRV_ACCEPT WHERE UPDATEKIND = '0'").Rows[0][0]);
+
+            // 指示の無い更新・削除も変更を記録する
+            Tod_AbstractEntity update = Abstract(2, "20261101");
+            update.uTime = DateTime.Now;
+            DialysisEditCommonLogic.DialysisEditCommandCommon(new DialysisEditEntity { tod_AbstractEntity = update });
+            DialysisEditCommonLogic.DialysisEditCommandCommon(new DialysisEditEntity { tod_AbstractEntity = Abstract(3, "20261001") });
+            Assert.Equal("1,2", Db.Select("SELECT GROUP_CONCAT(UPDATEKIND ORDER BY VALIDDATE DESC) FROM TRV_ORDER WHERE VALIDDATE < '20261201'").Rows[0][0]);
+        }
+
+        [Fact]
         public void Delete_RemovesInstructionAndCure()
         {
             Clear();

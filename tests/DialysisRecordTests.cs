@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Linq;
 using calbeVan.Common.Business;
 using calbeVan.Common.Business.Entity;
 using Xunit;
@@ -71,6 +72,10 @@ namespace calbeVan.Tests
 
             // 同じ記録の2回目はキー違反
             Assert.Equal(1, Save("20261209"));
+            // 後の登録が失敗した記録は何も残さない
+            Db.Run("INSERT INTO TRE_VITAL (ID, CUREDATE, TIMEZONE) VALUES ('3001', '20261216', 1)");
+            Assert.Equal(1, Save("20261216"));
+            Assert.Equal(0, Db.Select("SELECT * FROM TRE_ABSTRACT WHERE CUREDATE = '20261216'").Rows.Count);
 
             // 指示条件のない次の患者に前の患者の値を残さない
             Db.Run("INSERT INTO TOD_ABSTRACT (ID, ORDERTYPE, VALIDDATE, WEEKPATTERN, WEEKFIXED, DRCODE) VALUES ('3002', 7, '20261201', '0001000', '0000000', 'DR2')",
@@ -96,6 +101,25 @@ namespace calbeVan.Tests
             Assert.Equal(0, Save("20261210"));
             Assert.Equal(2, Db.Select("SELECT * FROM TRE_MEDICINES WHERE MEDICINECODE = 'M2'").Rows.Count);
             Assert.Equal(3, Db.Select("SELECT * FROM TRE_MEDICINES WHERE MEDICINECODE = 'M1'").Rows.Count);
+        }
+
+        [Fact]
+        public void InsertTable_SessionAndMonthlyMedicinesByCycle()
+        {
+            Seed();
+            // EP に 透析2回毎の M3 と 第2水曜の M4 (週毎の M2 の後)。前の透析 (12/02) の EP は M9, M8
+            Db.Run("INSERT INTO TOD_MEDICINES (ID, ORDERTYPE, VALIDDATE, SEQNO, DOSINGCODE, DOSINGSEQNO, MEDICINECODE, SPCYCLEKIND, SPCYCLECOUNT, AMOUNT, DISPORDER) VALUES ('3001', 7, '20261201', 2, 'EP', 3, 'M3', 0, 2, 1, 2)",
+                "INSERT INTO TOD_MEDICINES (ID, ORDERTYPE, VALIDDATE, SEQNO, DOSINGCODE, DOSINGSEQNO, MEDICINECODE, SPCYCLEKIND, SPCYCLECOUNT, SPCYCLEWEEK, AMOUNT, DISPORDER) VALUES ('3001', 7, '20261201', 2, 'EP', 2, 'M4', 2, 2, 3, 1, 3)",
+                "INSERT INTO TRE_MEDICINES (ID, CUREDATE, TIMEZONE, SEQNO, DOSINGCODE, DOSINGSEQNO, MEDICINECODE) VALUES ('3001', '20261202', 1, 2, 'EP', 1, 'M9')",
+                "INSERT INTO TRE_MEDICINES (ID, CUREDATE, TIMEZONE, SEQNO, DOSINGCODE, DOSINGSEQNO, MEDICINECODE) VALUES ('3001', '20261202', 1, 2, 'EP', 2, 'M8')");
+
+            // 12/09: 前週の M2 の記録が無くても、後の M3 (前の透析に無い) と M4 (第2水曜) は投与する
+            Assert.Equal(0, Save("20261209"));
+            Assert.Equal(new[] { "M1", "M3", "M4" }, Db.Select("SELECT MEDICINECODE FROM TRE_MEDICINES WHERE CUREDATE = '20261209' ORDER BY MEDICINECODE").Rows.Cast<DataRow>().Select(r => r[0]));
+            // 12/23: 2回前の透析 (12/09 の M4, M3) に M3 があるので投与する。第4水曜の M4 は投与しない
+            Db.Run("INSERT INTO TRE_MEDICINES (ID, CUREDATE, TIMEZONE, SEQNO, DOSINGCODE, DOSINGSEQNO, MEDICINECODE) VALUES ('3001', '20261216', 1, 2, 'EP', 2, 'M8')");
+            Assert.Equal(0, Save("20261223"));
+            Assert.Equal(new[] { "M1", "M3" }, Db.Select("SELECT MEDICINECODE FROM TRE_MEDICINES WHERE CUREDATE = '20261223' ORDER BY MEDICINECODE").Rows.Cast<DataRow>().Select(r => r[0]));
         }
     }
 }

@@ -3,7 +3,7 @@ using PetaPoco;
 namespace calbeVan.Common.Business.Entity
 {
     [System.Serializable]
-    [PrimaryKey("CreateOn, Id, Curedate, Timezone",autoIncrement=false)]
+    [PrimaryKey("CREATE_ON, Id, Curedate, Timezone",autoIncrement=false)]
     [TableName("TRE_HIS_VITAL")]
     public class TreHisVital
     {

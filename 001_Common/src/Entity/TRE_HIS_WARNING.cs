@@ -4,7 +4,7 @@ namespace calbeVan.Common.Business.Entity
 {
     [System.Serializable]
     [TableName("TRE_HIS_WARNING")]
-    [PrimaryKey("CreateOn, Id, Curedate, Timezone, Eventdate",autoIncrement=false)]
+    [PrimaryKey("CREATE_ON, Id, Curedate, Timezone, Eventdate",autoIncrement=false)]
     public class TreHisWarning
     {
             [Column("TYPE")]

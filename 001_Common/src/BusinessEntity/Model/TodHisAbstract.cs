@@ -7,7 +7,7 @@ namespace calbeVan.Common.Business.Entity
 {
 	[Serializable]
 	[TableName("TOD_HIS_ABSTRACT")]
-	[PrimaryKey("CreateOn, Id, Ordertype, Validdate", autoIncrement=false)]
+	[PrimaryKey("CREATE_ON, Id, Ordertype, Validdate", autoIncrement=false)]
 	public class TodHisAbstract
 	{
 		#region =============================属性定义==============================

@@ -523,7 +523,7 @@ namespace calbeVan.Common.Business
 
             if (!trvOrder_orderTypeList.ContainsKey(tod_AbstractEntity.orderType))
             {
-                TrvOrder trvOrderEntity = TrvOrderCommand(orderTypeList[tod_AbstractEntity.orderType], tod_AbstractEntity.orderType, tod_AbstractEntity.id, tod_AbstractEntity.validDate, tod_AbstractEntity.drCode, STR_UPDATEKIND1);
+                TrvOrder trvOrderEntity = TrvOrderCommand(standardDate, tod_AbstractEntity.orderType, tod_AbstractEntity.id, tod_AbstractEntity.validDate, tod_AbstractEntity.drCode, STR_UPDATEKIND1);
 
                 dataBaseAccess.ExecuteInsert(trvOrderEntity);
 
@@ -535,7 +535,7 @@ namespace calbeVan.Common.Business
 
             if (!trvAccept_orderTypeList.ContainsKey(tod_AbstractEntity.orderType))
             {
-                TrvAccept trvAcceptEntity = TrvAcceptCommand(orderTypeList[tod_AbstractEntity.orderType], tod_AbstractEntity.orderType, tod_AbstractEntity.id, tod_AbstractEntity.validDate, tod_AbstractEntity.drCode, STR_UPDATEKIND1);
+                TrvAccept trvAcceptEntity = TrvAcceptCommand(standardDate, tod_AbstractEntity.orderType, tod_AbstractEntity.id, tod_AbstractEntity.validDate, tod_AbstractEntity.drCode, STR_UPDATEKIND1);
 
                 dataBaseAccess.ExecuteInsert(trvAcceptEntity);
 
@@ -603,7 +603,7 @@ namespace calbeVan.Common.Business
 
             if (!trvOrder_orderTypeList.ContainsKey(tod_AbstractEntity.orderType))
             {
-                TrvOrder trvOrderEntity = TrvOrderCommand(orderTypeList[tod_AbstractEntity.orderType], tod_AbstractEntity.orderType, tod_AbstractEntity.id, tod_AbstractEntity.validDate, tod_AbstractEntity.drCode, STR_UPDATEKIND2);
+                TrvOrder trvOrderEntity = TrvOrderCommand(standardDate, tod_AbstractEntity.orderType, tod_AbstractEntity.id, tod_AbstractEntity.validDate, tod_AbstractEntity.drCode, STR_UPDATEKIND2);
 
                 dataBaseAccess.ExecuteInsert(trvOrderEntity);
 
@@ -615,7 +615,7 @@ namespace calbeVan.Common.Business
 
             if (!trvAccept_orderTypeList.ContainsKey(tod_AbstractEntity.orderType))
             {
-                TrvAccept trvAcceptEntity = TrvAcceptCommand(orderTypeList[tod_AbstractEntity.orderType], tod_AbstractEntity.orderType, tod_AbstractEntity.id, tod_AbstractEntity.validDate, tod_AbstractEntity.drCode, STR_UPDATEKIND2);
+                TrvAccept trvAcceptEntity = TrvAcceptCommand(standardDate, tod_AbstractEntity.orderType, tod_AbstractEntity.id, tod_AbstractEntity.validDate, tod_AbstractEntity.drCode, STR_UPDATEKIND2);
 
                 dataBaseAccess.ExecuteInsert(trvAcceptEntity);
 
@@ -678,6 +678,12 @@ namespace calbeVan.Common.Business
             SetEntity_TodInout(ref todInout, tod_InOutEntity);
 
             dataBaseAccess.ExecuteInsert(todInout);
+
+            // InstructionsReceived更新的共通处理
+            InstructionsReceivedUpdateAbout(dataBaseAccess, standardDate, tod_AbstractEntity, tod_InOutEntity, ref trvOrder_orderTypeList, STR_UPDATEKIND0);
+
+            // Approved更新的共通处理
+            ApprovedUpdateAbout(dataBaseAccess, standardDate, tod_AbstractEntity, tod_InOutEntity, ref trvAccept_orderTypeList, STR_UPDATEKIND0);
         }
 
         /// <summary>
@@ -1029,13 +1035,8 @@ namespace calbeVan.Common.Business
 
             Tod_PartsEntity tod_PartsEntity = tod_CureEntity.tod_PartsEntity;
 
-            if (tod_PartsEntity == null)
-            {
-                return;
-            }
-
-            // 透析指示更新区分
-            uMode = tod_PartsEntity.uMode;
+            // 透析指示更新区分 (部材が無い時は投与の処理へ進む)
+            uMode = tod_PartsEntity == null ? null : tod_PartsEntity.uMode;
 
             switch (uMode)
             {
@@ -1838,9 +1839,9 @@ namespace calbeVan.Common.Business
 
             #region trv_accept
             #region 检索trv_accept是否有相应的记录，如果没有则插入数据，有则不进行处理
-            if (!trvAccept_orderTypeList.ContainsKey(tod_AbstractEntity.orderType))
+            if (!trvAccept_orderTypeList.ContainsKey(tod_DosingEntity.orderType))
             {
-                TrvAccept trvAcceptEntity = TrvAcceptCommand(standardDate, tod_AbstractEntity.orderType, tod_AbstractEntity.id, tod_AbstractEntity.validDate, tod_AbstractEntity.drCode, updatekind);
+                TrvAccept trvAcceptEntity = TrvAcceptCommand(standardDate, tod_DosingEntity.orderType, tod_AbstractEntity.id, tod_AbstractEntity.validDate, tod_AbstractEntity.drCode, updatekind);
 
                 dataBaseAccess.ExecuteInsert(trvAcceptEntity);
 

@@ -109,7 +109,7 @@ namespace calbeVan.Common.Business
         private static bool isContinue(int intDay, string strDay) 
         {
             string fromat = STR_FROMAT; 
-            string str =string.Format(strDay,fromat);
+            string str = strDay.PadLeft(fromat.Length, '0');
             if (!str.Equals(strDay))
             {
                 return false;

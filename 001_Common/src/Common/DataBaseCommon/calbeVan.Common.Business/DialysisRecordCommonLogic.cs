@@ -5,6 +5,7 @@ using System.Configuration;
 using System.Globalization;
 using System.Data;
 using System.Data.Common;
+using System.Transactions;
 using calbeVan.Common.Business.Entity;
 using calbeVan.Common.FileReader;
 using calbeVan.Common.Functions.Dac;
@@ -185,23 +186,29 @@ namespace calbeVan.Common.Business
                     }
                 }
 
-                TreAbstractInsertdataBaseAccess(treAbstractEntity);
+                // 記録は1件分をまとめて登録し、途中で失敗した時は何も残さない
+                using (TransactionScope scope = new TransactionScope())
+                {
+                    TreAbstractInsertdataBaseAccess(treAbstractEntity);
 
-                TreConditionInsertdataBaseAccess(treCondition);
+                    TreConditionInsertdataBaseAccess(treCondition);
 
-                treInoutInsertdataBaseAccess(treInOutEntity);
+                    treInoutInsertdataBaseAccess(treInOutEntity);
 
-                treCureInsertdataBaseAccess(listTreCureInfo);
+                    treCureInsertdataBaseAccess(listTreCureInfo);
 
-                trePartsInsertdataBaseAccess(listTreParts);
+                    trePartsInsertdataBaseAccess(listTreParts);
 
-                treDosingInsertdataBaseAccess(listTreDosing);
+                    treDosingInsertdataBaseAccess(listTreDosing);
 
-                treStaffInsertdataBaseAccess(strMethodcode, treStaffEntity);
+                    treStaffInsertdataBaseAccess(strMethodcode, treStaffEntity);
 
-                treTreVitalInsertdataBaseAccess(treVitalEntity);
+                    treTreVitalInsertdataBaseAccess(treVitalEntity);
 
-                treTreMachineInsertdataBaseAccess(treMachineEntity);
+                    treTreMachineInsertdataBaseAccess(treMachineEntity);
+
+                    scope.Complete();
+                }
             }
             catch (DbException)
             {
@@ -1974,17 +1981,19 @@ namespace calbeVan.Common.Business
                                     {
                                         if (!todMedicinesEntity.Medicinecode.Equals(number))
                                         {
-                                            break;
+                                            continue;
                                         }
                                         else
                                         {
                                             listTodMedicinesEntityInfo2.Add(todMedicinesEntity);
+                                            break;
                                         }
                                     }
 
                                 }
                                 else
                                 {
+                                    listTodMedicinesEntityInfo2.Add(todMedicinesEntity);
                                     foreach (DataRow dr2 in dtTreMedicines2.Rows)
                                     {
                                         String[] allIDS = dr2["MEDICINECODE"].ToString().Split(calbeVan.Common.Business.DialysisRecordCommonLogic.CHAR_COMMA);
@@ -1992,11 +2001,8 @@ namespace calbeVan.Common.Business
                                         {
                                             if (todMedicinesEntity.Medicinecode.Equals(number))
                                             {
+                                                listTodMedicinesEntityInfo2.Remove(todMedicinesEntity);
                                                 break;
-                                            }
-                                            else
-                                            {
-                                                listTodMedicinesEntityInfo2.Add(todMedicinesEntity);
                                             }
                                         }
                                     }
@@ -2038,7 +2044,7 @@ namespace calbeVan.Common.Business
                                     DataTable dtGet = TreMedicinesNumberSelectdataBaseAccess(treMedicinesEntity);
                                     if (dtGet.Rows.Count <= 0)
                                     {
-                                        break;
+                                        continue;
                                     }
                                     else
                                     {
@@ -2061,7 +2067,7 @@ namespace calbeVan.Common.Business
                         {
                             DateTime d = new DateTime(Convert.ToInt32(dt.Year), Convert.ToInt32(dt.Month), 1);
 
-                            string strResult = DateUtil.GetStringDate(d.AddDays((7 - (int)d.DayOfWeek + todMedicinesEntity.Spcycleweek.Value) % 7), "yyyyMMdd");
+                            string strResult = DateUtil.GetStringDate(d.AddDays((7 - (int)d.DayOfWeek + todMedicinesEntity.Spcycleweek.Value) % 7 + (todMedicinesEntity.Spcyclecount.Value - 1) * 7), "yyyyMMdd");
 
                             if (strCuredate != strResult)
                             {

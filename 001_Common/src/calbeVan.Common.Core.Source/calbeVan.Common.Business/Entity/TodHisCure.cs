@@ -4,7 +4,7 @@ namespace calbeVan.Common.Business.Entity
 {
     [Serializable]
     [PetaPoco.TableName("TOD_HIS_CURE")]
-    [PetaPoco.PrimaryKey("CreateOn, Id, Ordertype, Validdate, Seqno", autoIncrement = false)]
+    [PetaPoco.PrimaryKey("CREATE_ON, Id, Ordertype, Validdate, Seqno", autoIncrement = false)]
     public class TodHisCure
     {
         [PetaPoco.Column(Name = "TYPE")]

@@ -4,7 +4,7 @@ namespace calbeVan.Common.Business.Entity
 {
     [Serializable]
     [PetaPoco.TableName("TOD_HIS_DOSING")]
-    [PetaPoco.PrimaryKey("CreateOn, Id, Ordertype, Validdate, Seqno, Code", autoIncrement = false)]
+    [PetaPoco.PrimaryKey("CREATE_ON, Id, Ordertype, Validdate, Seqno, Code", autoIncrement = false)]
     public class TodHisDosing
     {
         [PetaPoco.Column(Name = "TYPE")]

@@ -8,7 +8,7 @@ namespace calbeVan.Common.Business.Entity
 	/// </summary>
 	[Serializable]
 	[TableName("TS_ICON_SETTING")]
-	[PrimaryKey("Staffcode, TabName",autoIncrement=false)]
+	[PrimaryKey("Staffcode, TAB_NAME",autoIncrement=false)]
 	public class TsIconSetting
 	{
 		 ///<summary>

@@ -8,7 +8,7 @@ namespace calbeVan.Common.Business.Entity
 	/// </summary>
 	[Serializable]
 	[TableName("TRE_HIS_INOUT")]
-	[PrimaryKey("CreateOn, Id, Curedate, Timezone", autoIncrement=false)]
+	[PrimaryKey("CREATE_ON, Id, Curedate, Timezone", autoIncrement=false)]
 	public class TreHisInout
 	{
 		/// <summary>

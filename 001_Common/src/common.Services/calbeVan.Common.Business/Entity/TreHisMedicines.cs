@@ -8,7 +8,7 @@ namespace calbeVan.Common.Business.Entity
 	/// </summary>
 	[Serializable]
 	[TableName("TRE_HIS_MEDICINES")]
-	[PrimaryKey("CreateOn, Id, Curedate, Timezone, Seqno, Dosingcode, Dosingseqno", autoIncrement=false)]
+	[PrimaryKey("CREATE_ON, Id, Curedate, Timezone, Seqno, Dosingcode, Dosingseqno", autoIncrement=false)]
 	public class TreHisMedicines
 	{
 		/// <summary>

@@ -8,7 +8,7 @@ namespace calbeVan.Common.Business.Entity
 	/// </summary>
 	[Serializable]
 	[TableName("TRE_HIS_PARTS")]
-	[PrimaryKey("CreateOn, Id, Curedate, Timezone, Seqno", autoIncrement=false)]
+	[PrimaryKey("CREATE_ON, Id, Curedate, Timezone, Seqno", autoIncrement=false)]
 	public class TreHisParts
 	{
 		/// <summary>

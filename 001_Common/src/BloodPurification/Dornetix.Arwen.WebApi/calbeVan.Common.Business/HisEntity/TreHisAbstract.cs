@@ -5,7 +5,7 @@ namespace calbeVan.Common.Business.Entity
 {
     [Serializable]
     [PetaPoco.TableName("TRE_HIS_ABSTRACT")]
-    [PetaPoco.PrimaryKey("CreateOn, Id, Curedate, Timezone", autoIncrement = false)]
+    [PetaPoco.PrimaryKey("CREATE_ON, Id, Curedate, Timezone", autoIncrement = false)]
     public class TreHisAbstract
     {
         /// <summary>

@@ -4,7 +4,7 @@ using PetaPoco;
 namespace calbeVan.Common.Business.Entity
 {
     [Serializable]
-    [PetaPoco.PrimaryKey("CreateOn, Id, Curedate, Timezone", autoIncrement = false)]
+    [PetaPoco.PrimaryKey("CREATE_ON, Id, Curedate, Timezone", autoIncrement = false)]
     [PetaPoco.TableName("TRE_HIS_CONDITION")]
     public class TreHisCondition
     {

@@ -4,7 +4,7 @@ using PetaPoco;
 namespace calbeVan.Common.Business.Entity
 {
     [Serializable]
-    [PetaPoco.PrimaryKey("CreateOn, Id, Curedate, Timezone, Seqno", autoIncrement = false)]
+    [PetaPoco.PrimaryKey("CREATE_ON, Id, Curedate, Timezone, Seqno", autoIncrement = false)]
     [PetaPoco.TableName("TRE_HIS_CURE")]
     public class TreHisCure
     {

@@ -5,7 +5,7 @@ namespace calbeVan.Common.Business.Entity
 {
     [Serializable]
     [PetaPoco.TableName("TRE_HIS_DOSING")]
-    [PetaPoco.PrimaryKey("CreateOn, Id, Curedate, Timezone, Seqno, Code", autoIncrement = false)]
+    [PetaPoco.PrimaryKey("CREATE_ON, Id, Curedate, Timezone, Seqno, Code", autoIncrement = false)]
     public class TreHisDosing
     {
         /// <summary>

@@ -5,7 +5,7 @@ namespace calbeVan.Common.Business.Entity
 {
 	[Serializable]
 	[TableName("TOD_HIS_PARTS")]
-	[PrimaryKey("CreateOn, Id, Ordertype, Validdate, Seqno", autoIncrement = false)]
+	[PrimaryKey("CREATE_ON, Id, Ordertype, Validdate, Seqno", autoIncrement = false)]
 	public class TodHisParts
 	{
 		[Column("TYPE")]

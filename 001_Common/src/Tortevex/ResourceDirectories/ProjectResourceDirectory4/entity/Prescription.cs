@@ -5,7 +5,7 @@ namespace calbeVan.Common.Business.Entity
 {
 	[Serializable]
 	[TableName("TOD_HIS_INOUT")]
-	[PrimaryKey("CreateOn, Id, Ordertype, Validdate", autoIncrement = false)]
+	[PrimaryKey("CREATE_ON, Id, Ordertype, Validdate", autoIncrement = false)]
 	public class TodHisInout
 	{
 		[Column("TYPE")]

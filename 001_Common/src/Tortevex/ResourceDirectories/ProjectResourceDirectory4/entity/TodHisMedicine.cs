@@ -5,7 +5,7 @@ namespace calbeVan.Common.Business.Entity
 {
 	[Serializable]
 	[TableName("TOD_HIS_MEDICINES")]
-	[PrimaryKey("CreateOn, Id, Ordertype, Validdate, Seqno, Dosingcode, Dosingseqno", autoIncrement = false)]
+	[PrimaryKey("CREATE_ON, Id, Ordertype, Validdate, Seqno, Dosingcode, Dosingseqno", autoIncrement = false)]
 	public class TodHisMedicines
 	{
 		[Column("TYPE")]

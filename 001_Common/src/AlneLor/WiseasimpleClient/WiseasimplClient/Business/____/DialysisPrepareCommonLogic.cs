@@ -87,7 +87,7 @@ namespace calbeVan.Common.Business
                     StructForDtDialysisPrepare(dtOnlyOnePatientDialysisPrepare);
 
                     // ID
-                    string strSearchId = IDIS + drOneDs["ID"];
+                    string strSearchId = IDIS + "'" + drOneDs["ID"] + "'";
 
                     //透析実施情報リストから、IDで検索
                     DataRow[] drDialysisImplementationtList = eiInfo.Select(strSearchId);
