@@ -1,10 +1,14 @@
+using System;
+using System.Collections.Generic;
 using System.Data;
+using System.Linq;
 using System.Windows.Forms;
 using System.Xml;
 using calbeVan.Common.Component.Base;
 using calbeVan.Common.Component.Base.BaseControl;
 using calbeVan.Common.Functions.Utils;
 using Infragistics.Win.Misc;
+using Infragistics.Win.UltraWinTabControl;
 using Xunit;
 
 namespace calbeVan.Tests
@@ -55,6 +59,31 @@ namespace calbeVan.Tests
     }
 
     /// <summary>
+    /// 操作の間に開いたメッセージボックスを閉じ、その数を返す
+    /// </summary>
+    public static class Dialogs
+    {
+        public static int Count(Action action)
+        {
+            int count = 0;
+            using (Timer timer = new Timer { Interval = 50 })
+            {
+                timer.Tick += (sender, e) =>
+                {
+                    foreach (Form dialog in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                    {
+                        count++;
+                        dialog.Close();
+                    }
+                };
+                timer.Start();
+                action();
+            }
+            return count;
+        }
+    }
+
+    /// <summary>
     /// 画面の変更検知、グリッドのレイアウト保存、メッセージ (P1)
     /// </summary>
     [Collection("DB")]
@@ -79,6 +108,17 @@ namespace calbeVan.Tests
                 form.InitializeChanged();
                 ((DataGridView)form.Grid1)[1, 0].Value = "変更";
                 Assert.True(form.HasChanged());
+
+                // 選ばれていないタブの中の変更
+                UltraTabControl tabs = new UltraTabControl();
+                tabs.TabPages.Add(new TabPage());
+                tabs.TabPages.Add(new TabPage());
+                CTextEditor onSecondTab = new CTextEditor();
+                tabs.TabPages[1].Controls.Add(onSecondTab);
+                form.Controls.Add(tabs);
+                form.InitializeChanged();
+                onSecondTab.Text = "変更";
+                Assert.True(form.HasChanged());
             }
         }
 
@@ -102,6 +142,29 @@ namespace calbeVan.Tests
                 col = (XmlElement)doc.SelectSingleNode("//GridName[@name='grdTest']/*[@NAME='CODE']");
                 Assert.Equal("120", col.GetAttribute("WIDTH"));
             }
+
+            // 非表示の列の後の列も名前で更新する
+            System.IO.File.Delete("calbeVan.xml");
+            using (TestScreenForm form = new TestScreenForm())
+            {
+                form.Grid1.DisplayLayout.Bands[0].Columns["CODE"].Hidden = true;
+                form.CloseByUser();
+                form.Grid1.DisplayLayout.Bands[0].Columns["NAME"].Width = 90;
+                form.CloseByUser();
+                XmlDocument doc = new XmlDocument();
+                doc.Load("calbeVan.xml");
+                Assert.Equal("90", ((XmlElement)doc.SelectSingleNode("//GridName[@name='grdTest']/*[@NAME='NAME']")).GetAttribute("WIDTH"));
+            }
+            // 非表示項目一覧だけのグリッド
+            System.IO.File.Delete("calbeVan.xml");
+            using (TestScreenForm form = new TestScreenForm())
+            {
+                form.Grid1.unvisabledList = new List<string> { "NAME" };
+                form.CloseByUser();
+                XmlDocument doc = new XmlDocument();
+                doc.Load("calbeVan.xml");
+                Assert.NotNull(doc.SelectSingleNode("//GridName[@name='grdTest']/*[@NAME='NAME']"));
+            }
         }
 
         [Fact]
@@ -109,6 +172,23 @@ namespace calbeVan.Tests
         {
             Assert.Equal("Q現在のバージョンは最新のバージョンではないが、保存してもよろしいですか。", MessageUtil.GetMessage("Q_CO00001").Message);
             Assert.Equal("E氏名は必須です。", MessageUtil.GetMessage("E_CO00004", "氏名").Message);
+
+            // システム例外の文はエラーとして表示する
+            using (BaseForm form = new BaseForm())
+            {
+                Assert.Equal(1, Dialogs.Count(() => form.ShowSysErrorMessage(new Exception("接続できません"), "接続できません")));
+                Assert.Equal(1, Dialogs.Count(() => form.ShowSysErrorMessage(new Exception(string.Empty), string.Empty)));
+            }
+            // 未処理の例外は開いている画面だけが表示する
+            using (TestScreenForm closed = new TestScreenForm())
+            {
+                closed.Show();
+            }
+            using (TestScreenForm form = new TestScreenForm())
+            {
+                form.Show();
+                Assert.Equal(1, Dialogs.Count(() => Application.OnThreadException(new Exception("接続できません"))));
+            }
         }
     }
 }

@@ -60,6 +60,10 @@ namespace calbeVan.Tests
                 DataGridView view = grid;
                 form.Show();
                 Assert.Equal("100", grid.authorityKbnInfo);
+                // 編集不可のグリッドは配置の後も行の追加・削除、切り取り、貼り付けができない
+                CGrid readOnly = new CGrid { editFlg = true };
+                form.Controls.Add(readOnly);
+                Assert.False(readOnly.columnAdd.Enabled || readOnly.columnDel.Enabled || readOnly.columnCut.Enabled || readOnly.columnPast.Enabled);
 
                 grid.columnAdd.PerformClick();
                 Assert.Equal(3, grid.Rows.Count);
@@ -180,6 +184,9 @@ namespace calbeVan.Tests
                 Find<CTextEditor>(form, "tbxContent").Text = "除水";
                 Click(Find<CLabel>(form, "lblColor_2"));
                 Assert.Equal("FG", Find<CLabel>(form, "lblColor_2").Text);
+                // フォントの選択で入る半ポイントの大きさ
+                Find<NumericUpDown>(form, "nudFontSize").Value = 10.5m;
+                Assert.Equal(10.5f, Find<CLabel>(form, "lblPreview").Font.Size);
                 Find<NumericUpDown>(form, "nudFontSize").Value = 20;
                 System.Drawing.Color color = Find<CLabel>(form, "lblColor_2").Appearance.BackColor;
                 Find<CButton>(form, "btnConfirm").PerformClick();
@@ -242,11 +249,12 @@ namespace calbeVan.Tests
         [InlineData(CDateTime.modeDefine.HHMMSS, 0, "123000", "12時30分")]
         [InlineData(CDateTime.modeDefine.HHMMSS, 1, "1時2分3秒", "01：02：03")]
         [InlineData(CDateTime.modeDefine.HHMM, 1, "9999", "不明")]
+        [InlineData(CDateTime.modeDefine.HHMMSS, 0, "不明", "不明")]
         public void CDateTime_FormatsOnLeave_C7(CDateTime.modeDefine mode, short timeformat, string input, string expected)
         {
             MasterDataEntity.tsHpSettingData.Timeformat = timeformat;
             CDateTime time = new CDateTime { TimeModeDefine = mode, Text = input };
-            time.leave(time, EventArgs.Empty);
+            Assert.Equal(0, Dialogs.Count(() => time.leave(time, EventArgs.Empty)));
             Assert.Equal(expected, time.Text);
         }
 

@@ -134,6 +134,10 @@ namespace calbeVan.Common.Component.Base
                 {
                     _logger.Error(_ex.InnerException.Message, "ShowSysErrorMessage");
                 }
+                else
+                {
+                    _logger.Error(_ex.Message, "ShowSysErrorMessage");
+                }
 
                 _logger.Error(_ex.StackTrace, "ShowSysErrorMessage");
 

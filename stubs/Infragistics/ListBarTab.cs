@@ -1,5 +1,7 @@
 // スタブ: Infragistics.Win.UltraWinListBar / UltraWinTabControl (UltraListBar / UltraTabControl) の代替。
 // WinForms の Panel / TabControl の上に、calbeVan のコードが使うメンバーだけを実装する。
+using System.Collections.Generic;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace Infragistics.Win.UltraWinListBar
@@ -42,6 +44,14 @@ namespace Infragistics.Win.UltraWinTabControl
         public new UltraTab SelectedTab
         {
             get { return base.SelectedTab == null ? null : new UltraTab(base.SelectedTab); }
+        }
+
+        /// <summary>
+        /// 全てのタブ
+        /// </summary>
+        public List<UltraTab> Tabs
+        {
+            get { return TabPages.Cast<TabPage>().Select(p => new UltraTab(p)).ToList(); }
         }
     }
 }

@@ -244,16 +244,30 @@ namespace calbeVan.Common.Component.Base.BaseControl
         /// <param name="e"></param>
         private void valueChanged(object sender, EventArgs e)
         {
-            System.Drawing.Font f = new System.Drawing.Font("ＭＳ Ｐゴシック", 12F, System.Drawing.FontStyle.Regular);
-            int w = TextRenderer.MeasureText(this.Text, f).Width;
-            if ((w + this.Size.Height) > this.Size.Width)
+            using (System.Drawing.Font f = new System.Drawing.Font("ＭＳ Ｐゴシック", 12F, System.Drawing.FontStyle.Regular))
             {
-                this.ultraToolTipInfo.ToolTipTextFormatted = this.Text;
+                int w = TextRenderer.MeasureText(this.Text, f).Width;
+                if ((w + this.Size.Height) > this.Size.Width)
+                {
+                    this.ultraToolTipInfo.ToolTipTextFormatted = this.Text;
+                }
+                else
+                {
+                    this.ultraToolTipInfo.ToolTipTextFormatted = String.Empty;
+                }
             }
-            else
+        }
+
+        /// <summary>
+        /// Clean up any resources being used.
+        /// </summary>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
             {
-                this.ultraToolTipInfo.ToolTipTextFormatted = String.Empty;
+                components.Dispose();
             }
+            base.Dispose(disposing);
         }
         #endregion
 

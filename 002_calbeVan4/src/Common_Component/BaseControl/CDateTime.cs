@@ -269,7 +269,7 @@ namespace calbeVan.Common.Component.Base.BaseControl
         {
             if (this.TimeModeDefine.Equals(CDateTime.modeDefine.HHMMSS))
             {
-                if ("999999".Equals(this.Text))
+                if ("999999".Equals(this.Text) || "不明".Equals(this.Text))
                 {
                     this.Text = "不明";
                 }
@@ -294,7 +294,7 @@ namespace calbeVan.Common.Component.Base.BaseControl
             }
             else
             {
-                if ("9999".Equals(this.Text))
+                if ("9999".Equals(this.Text) || "不明".Equals(this.Text))
                 {
                     this.Text = "不明";
                 }

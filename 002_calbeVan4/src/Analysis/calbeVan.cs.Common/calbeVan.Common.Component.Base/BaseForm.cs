@@ -252,10 +252,10 @@ namespace calbeVan.Common.Component.Base
                                                 if (j > 0)
                                                 {
                                                     string nodeName = ((XmlElement)node).GetAttribute("NAME");
-                                                    if (nodeName.Equals(tempGrid.DisplayLayout.Bands[0].Columns[j - 1].Key))
+                                                    if (tempGrid.DisplayLayout.Bands[0].Columns.Exists(nodeName))
                                                     {
                                                         XmlElement innerElement = (XmlElement)node;
-                                                        setGridToNode(innerElement, tempGrid.DisplayLayout.Bands[0].Columns[j - 1], false);
+                                                        setGridToNode(innerElement, tempGrid.DisplayLayout.Bands[0].Columns[nodeName], false);
                                                     }
                                                 }
                                             }
@@ -366,8 +366,8 @@ namespace calbeVan.Common.Component.Base
                             }
                             else
                             {
-                                if (tempGrid.visabledList.Contains(tempGrid.DisplayLayout.Bands[0].Columns[j].Key)
-                                    || tempGrid.unvisabledList.Contains(tempGrid.DisplayLayout.Bands[0].Columns[j].Key))
+                                if ((tempGrid.visabledList != null && tempGrid.visabledList.Contains(tempGrid.DisplayLayout.Bands[0].Columns[j].Key))
+                                    || (tempGrid.unvisabledList != null && tempGrid.unvisabledList.Contains(tempGrid.DisplayLayout.Bands[0].Columns[j].Key)))
                                 {
                                     XmlElement xeCol = doc.CreateElement("COLUMN" + j);
                                     setGridToNode(xeCol, tempGrid.DisplayLayout.Bands[0].Columns[j], true);
@@ -520,9 +520,12 @@ namespace calbeVan.Common.Component.Base
                 case "UltraTabControl":
                     {//Container            
                         UltraTabControl ultraTab = (UltraTabControl)control;
-                        foreach (Control tempControl in ultraTab.SelectedTab.TabPage.Controls)
+                        foreach (UltraTab tab in ultraTab.Tabs)
                         {
-                            InitializeFormChanged(tempControl);
+                            foreach (Control tempControl in tab.TabPage.Controls)
+                            {
+                                InitializeFormChanged(tempControl);
+                            }
                         }
                     }
                     break;
@@ -687,11 +690,14 @@ namespace calbeVan.Common.Component.Base
                 case "UltraTabControl":
                     {//Container            
                         UltraTabControl ultraTab = (UltraTabControl)control;
-                        foreach (Control tempControl in ultraTab.SelectedTab.TabPage.Controls)
+                        foreach (UltraTab tab in ultraTab.Tabs)
                         {
-                            if (CheckChangedItem(tempControl))
+                            foreach (Control tempControl in tab.TabPage.Controls)
                             {
-                                return true;
+                                if (CheckChangedItem(tempControl))
+                                {
+                                    return true;
+                                }
                             }
                         }
                     }
@@ -831,7 +837,8 @@ namespace calbeVan.Common.Component.Base
 
             newThread.Start();
 
-            this.ShowMessageBox(extraMessage);
+            // システム例外はエラーとして表示する
+            this.ShowMessageBox("E" + extraMessage);
         }
         
         /// <summary>
@@ -1020,6 +1027,9 @@ namespace calbeVan.Common.Component.Base
             {
                 components.Dispose();
             }
+            // BaseForm_Load で登録した例外ハンドラを外す
+            Application.ThreadException -= new ThreadExceptionEventHandler(Application_ThreadException);
+            Thread.GetDomain().UnhandledException -= new UnhandledExceptionEventHandler(Application_UnhandledException);
             base.Dispose(disposing);
         }
 

@@ -73,11 +73,13 @@ namespace calbeVan.Common.Component.Base.BaseControl
         /// <param name="e">The <see cref="System.EventArgs"/> instance containing the event data.</param>
         private void btnFontSelect_Click(object sender, EventArgs e)
         {
-            var fontDialog = new System.Windows.Forms.FontDialog();
-            if (fontDialog.ShowDialog() == DialogResult.OK)
+            using (var fontDialog = new System.Windows.Forms.FontDialog())
             {
-                lblPreview.Font = fontDialog.Font;
-                nudFontSize.Value = Convert.ToDecimal(fontDialog.Font.Size);
+                if (fontDialog.ShowDialog() == DialogResult.OK)
+                {
+                    lblPreview.Font = fontDialog.Font;
+                    nudFontSize.Value = Convert.ToDecimal(fontDialog.Font.Size);
+                }
             }
         }
 
@@ -88,7 +90,7 @@ namespace calbeVan.Common.Component.Base.BaseControl
         /// <param name="e">The <see cref="System.EventArgs"/> instance containing the event data.</param>
         private void nudFontSize_ValueChanged(object sender, EventArgs e)
         {
-            int fontSize = int.Parse(nudFontSize.Value.ToString());
+            float fontSize = Convert.ToSingle(nudFontSize.Value);
             lblPreview.Font = new System.Drawing.Font(lblPreview.Font.FontFamily, fontSize, lblPreview.Font.Style);
         }
 

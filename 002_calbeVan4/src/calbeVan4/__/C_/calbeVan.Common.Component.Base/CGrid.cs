@@ -511,6 +511,7 @@ namespace calbeVan.Common.Component.Base.BaseControl
             this.BeforeSortChange += new Infragistics.Win.UltraWinGrid.BeforeSortChangeEventHandler(this.beforeSortChange);
             this.DoubleClickHeader += new Infragistics.Win.UltraWinGrid.DoubleClickHeaderEventHandler(this.sortColumn);
             if (!this.blnSortFlg) this.columnSort.Enabled = false;
+            if (this.bolEditFlg) this.columnAdd.Enabled = this.columnDel.Enabled = this.columnCut.Enabled = this.columnPast.Enabled = false;
             this.ultraToolTipManager1.ContainingControl = this;
             this.contextMenuStrip1.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this)).EndInit();

@@ -91,6 +91,18 @@ namespace calbeVan.Common.Component.Base.BaseControl
 
         }
 
+        /// <summary>
+        /// Clean up any resources being used.
+        /// </summary>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
         #endregion
     }
 }
