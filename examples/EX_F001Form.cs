@@ -67,13 +67,15 @@ namespace calbeVan.Example
             btnText.Size = new Size(140, 40);
             btnText.Click += (sender, e) =>
             {
-                FN_F006Form form = new FN_F006Form();
-                form.ShowDialog();
-                if (form.drawWord != null)
+                using (FN_F006Form form = new FN_F006Form())
                 {
-                    lblWord.Text = form.drawWord.word;
-                    lblWord.Font = form.drawWord.font;
-                    lblWord.Appearance.ForeColor = form.drawWord.color;
+                    form.ShowDialog();
+                    if (form.drawWord != null)
+                    {
+                        lblWord.Text = form.drawWord.word;
+                        lblWord.Font = form.drawWord.font;
+                        lblWord.Appearance.ForeColor = form.drawWord.color;
+                    }
                 }
             };
             Controls.Add(btnText);
@@ -85,7 +87,13 @@ namespace calbeVan.Example
             btnFrame.Text = "業務画面枠";
             btnFrame.Location = new Point(160, 460);
             btnFrame.Size = new Size(140, 40);
-            btnFrame.Click += (sender, e) => new CO_F002P2Form().ShowDialog();
+            btnFrame.Click += (sender, e) =>
+            {
+                using (CO_F002P2Form form = new CO_F002P2Form())
+                {
+                    form.ShowDialog();
+                }
+            };
             Controls.Add(btnFrame);
 
             Load += (sender, e) =>

@@ -128,7 +128,7 @@ namespace calbeVan.Common.Functions.Utils
         /// <returns>カタカナ</returns>
         public static bool IsKataKana(string chkValue)
         {
-            Regex isKataKanaPattern = new Regex("^[゠-ヿ|ｦ-ﾟ]*$");
+            Regex isKataKanaPattern = new Regex("^[゠-ヿｦ-ﾟ]*$");
             return isKataKanaPattern.IsMatch(chkValue);
         }
 
