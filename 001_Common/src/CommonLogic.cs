@@ -52,17 +52,17 @@ namespace calbeVan.Common.Business
             {
                 string operationcode = rolesetPersonal.Operationcode;
                 allOperationcode.Add(operationcode);
-                if (rolesetPersonal.WriteKbn != (short)1 || !rolesetPersonal.WriteKbn.HasValue)
+                if (rolesetPersonal.WriteKbn != 1 || !rolesetPersonal.WriteKbn.HasValue)
                 {
                     rolesetPersonal.WriteKbn = 0;
                 }
 
-                if (rolesetPersonal.DeleteKbn != (short)1 || !rolesetPersonal.DeleteKbn.HasValue)
+                if (rolesetPersonal.DeleteKbn != 1 || !rolesetPersonal.DeleteKbn.HasValue)
                 {
                     rolesetPersonal.DeleteKbn = 0;
                 }
 
-                if (rolesetPersonal.ViewKbn != (short)1 || !rolesetPersonal.ViewKbn.HasValue)
+                if (rolesetPersonal.ViewKbn != 1 || !rolesetPersonal.ViewKbn.HasValue)
                 {
                     rolesetPersonal.ViewKbn = 0;
                 }
@@ -78,17 +78,17 @@ namespace calbeVan.Common.Business
 
                 if (!allOperationcode.Contains(operationcode))
                 {
-                    if (roleset.WriteKbn != (short)1 || !roleset.WriteKbn.HasValue)
+                    if (roleset.WriteKbn != 1 || !roleset.WriteKbn.HasValue)
                     {
                         roleset.WriteKbn = 0;
                     }
 
-                    if (roleset.DeleteKbn != (short)1 || !roleset.DeleteKbn.HasValue)
+                    if (roleset.DeleteKbn != 1 || !roleset.DeleteKbn.HasValue)
                     {
                         roleset.DeleteKbn = 0;
                     }
 
-                    if (roleset.ViewKbn != (short)1 || !roleset.ViewKbn.HasValue)
+                    if (roleset.ViewKbn != 1 || !roleset.ViewKbn.HasValue)
                     {
                         roleset.ViewKbn = 0;
                     }
@@ -168,16 +168,16 @@ namespace calbeVan.Common.Business
 
                 // エンティティーが既存のマスターに取られるかどうかを判断する
                 string commonObjName = char.ToLower(commonType.Name[0]) + commonType.Name.Substring(1) + commonObjSuffix;
-                var filed = typeof(MasterDataEntity).GetProperty(commonObjName);
-                if (null != filed)
+                var property = typeof(MasterDataEntity).GetProperty(commonObjName);
+                if (null != property)
                 {
-                    if (filed.PropertyType.Equals(typeof(List<T>)))
+                    if (property.PropertyType.Equals(typeof(List<T>)))
                     {
-                        commonData = (List<T>)filed.GetValue(null, null);
+                        commonData = (List<T>)property.GetValue(null, null);
                     }
                     else
                     {
-                        T value = (T)filed.GetValue(null, null);
+                        T value = (T)property.GetValue(null, null);
                         commonData.Add(value);
                     }
                 }

@@ -77,8 +77,7 @@ namespace calbeVan.Common.Business
                     }
                 }
 
-                DataTable eiInfo = new DataTable();
-                eiInfo = EffectiveInstructionsCommonLogic.SearchEffectiveInstructionInfo(implementationIdList.ToArray(), schDate);
+                DataTable eiInfo = EffectiveInstructionsCommonLogic.SearchEffectiveInstructionInfo(implementationIdList.ToArray(), schDate);
 
                 foreach (DataRow drOneDs in dtDialysisSchedule.Rows)
                 {
@@ -327,14 +326,14 @@ namespace calbeVan.Common.Business
         /// 機材リストの該当の項目に機材名称をセットする。（必要ならば行を足す。）
         /// </summary>
         /// <param name="dtEquipment"></param>
-        /// <param name="dolumnName"></param>
+        /// <param name="columnName"></param>
         /// <param name="drOnePatient"></param>
         /// <param name="ItemNum"></param>
         /// <param name="piecesNum"></param>
-        private void SetEquipmentList(DataTable dtEquipment, string dolumnName, DataRow drOnePatient, int ItemNum, int piecesNum)
+        private void SetEquipmentList(DataTable dtEquipment, string columnName, DataRow drOnePatient, int ItemNum, int piecesNum)
         {
             this.InsertNewRow(dtEquipment, piecesNum);
-            dtEquipment.Rows[piecesNum - 1][dolumnName] = drOnePatient[DialysisPrepareCommonLogic.EQ_NAME + ItemNum];
+            dtEquipment.Rows[piecesNum - 1][columnName] = drOnePatient[DialysisPrepareCommonLogic.EQ_NAME + ItemNum];
         }
 
         /// <summary>

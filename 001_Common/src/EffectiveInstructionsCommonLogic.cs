@@ -45,8 +45,7 @@ namespace calbeVan.Common.Business
 					writeResults = dal.ExecuteSelect(writeSql, ie);
             }
 
-            DataTable dtReturns = new DataTable();
-            dtReturns = writeResults.Clone();
+            DataTable dtReturns = writeResults.Clone();
             dtReturns.Clear();
 
             if (null != writeResults && writeResults.Rows.Count > 0)
@@ -108,8 +107,7 @@ namespace calbeVan.Common.Business
 
         private static bool isContinue(int intDay, string strDay) 
         {
-            string fromat = STR_FROMAT; 
-            string str = strDay.PadLeft(fromat.Length, '0');
+            string str = strDay.PadLeft(STR_FROMAT.Length, '0');
             if (!str.Equals(strDay))
             {
                 return false;
@@ -166,9 +164,9 @@ namespace calbeVan.Common.Business
             //configファイルを読み込みます。
             ExeConfigurationFileMap map = new ExeConfigurationFileMap();
             map.ExeConfigFilename = configFilePath;
-            Configuration webConfig = ConfigurationManager.OpenMappedExeConfiguration(map, ConfigurationUserLevel.None);
+            Configuration calbeVanConfig = ConfigurationManager.OpenMappedExeConfiguration(map, ConfigurationUserLevel.None);
 
-            return webConfig.AppSettings.Settings["Masterconfig"].Value;
+            return calbeVanConfig.AppSettings.Settings["Masterconfig"].Value;
         }
         #endregion
 
